@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using Microsoft.VisualC;
+using System.Windows.Forms;
+
+namespace FormatConversionTool
+{
+	public partial class SgliOpts : TabPage
+	{
+		/// <summary>
+		/// Raw pointer to the native converter state; it is only stored here and its lifetime is
+		/// owned by whoever passes it in.
+		/// </summary>
+		public unsafe spconverter* ConverterPointer;
+		private String prefix = "SGLI";
+		private int idcnt = 0;
+		private int idx = 0;
+		/// <summary>
+		/// Every panel created with SuspendLayout is recorded here so InitializeComponent can
+		/// resume them all once building is done.
+		/// </summary>
+		private readonly List<Control> controls = new List<Control>();
+		private readonly Dictionary<string, SgliSetting> checkBoxMap = new Dictionary<string, SgliSetting>();
+		private readonly Dictionary<string, SgliSetting> textBoxMap = new Dictionary<string, SgliSetting>();
+
+		public unsafe SgliOpts(spconverter* pspcvt)
+		{
+			// On any failure during construction the partly built page is disposed before the
+			// exception is rethrown.
+			try
+			{
+				this.ConverterPointer = pspcvt;
+				this.InitializeComponent();
+			}
+			catch
+			{
+				this.Dispose(true);
+				throw;
+			}
+		}
+
+		void InitializeComponent()
+		{
+			this.AutoScroll = true;
+			Margin = new Padding(2);
+			Name = "tabGCOMC";
+			Padding = new Padding(2);
+			Text = "GCOM-C";
+			UseVisualStyleBackColor = true;
+
+			var lnd507 = groupBox("L1B", "VNR", SettingType.SGLI_L1B_VNR);
+			Controls.Add(lnd507);
+			var lnd526 = groupBox("L1B", "POL", SettingType.SGLI_L1B_POL);
+			Controls.Add(lnd526);
+			var lnd669 = groupBox("L1B", "IRS", SettingType.SGLI_L1B_IRS);
+			Controls.Add(lnd669);
+			var lnd808 = groupBox("L2", "NWLR", SettingType.SGLI_L2_NWLR);
+			Controls.Add(lnd808);
+			var lnd869 = groupBox("L2", "IWPR", SettingType.SGLI_L2_IWPR);
+			Controls.Add(lnd869);
+			var lnd1058 = groupBox("L2", "SST", SettingType.SGLI_L2_SST);
+			Controls.Add(lnd1058);
+			var lnd1099 = groupBox("L2", "LTOA", SettingType.SGLI_L2_LTOA);
+			Controls.Add(lnd1099);
+			var lnd1141 = groupBox("L2", "RSRF", SettingType.SGLI_L2_RSRF);
+			Controls.Add(lnd1141);
+			var lnd1176 = groupBox("L2", "LST", SettingType.SGLI_L2_LST);
+			Controls.Add(lnd1176);
+			var lnd1213 = groupBox("L2", "CLFG", SettingType.SGLI_L2_CLFG);
+			Controls.Add(lnd1213);
+
+			foreach (var c in controls)
+			{
+				c.ResumeLayout();
+			}
+		}
+
+		/// <summary>
+		/// Boxes stack vertically: idx carries the running offset, so calling order decides
+		/// on-screen order.
+		/// </summary>
+		GroupBox groupBox(string lvl, string prd, SettingType type)
+		{
+			var group_box = new GroupBox();
+			group_box.SuspendLayout();
+			controls.Add(group_box);
+			// group_box
+			group_box.Font = new Font("MS UI Gothic", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(128)));
+			group_box.Location = new Point(4, idx + 15);
+			group_box.Margin = new Padding(2);
+			// idcnt is shared by every generated control, so each name gets a unique number
+			// whatever its kind.
+			group_box.Name = prefix + "groupBox" + (++idcnt);
+			group_box.Padding = new Padding(2);
+			group_box.TabIndex = 0;
+			group_box.TabStop = false;
+			group_box.Text = "GCOM-C " + lvl + " " + prd;
+
+			var table_layout = groupBoxLayout(type);
+			// Box height is the inner table height plus 25 for the caption and borders; the next
+			// box starts 10 pixels further down.
+			int y = table_layout.Size.Height + 25;
+			idx += y + 10;
+			group_box.Size = new Size(906, y);
+			group_box.Controls.Add(table_layout);
+
+			return group_box;
+		}
+
+		TableLayoutPanel groupBoxLayout(SettingType type)
+		{
+			var table_layout = new TableLayoutPanel();
+			table_layout.SuspendLayout();
+			controls.Add(table_layout);
+			table_layout.Anchor = (((AnchorStyles.Top | AnchorStyles.Bottom)
+				| AnchorStyles.Left)
+				| AnchorStyles.Right);
+			table_layout.ColumnCount = 2;
+			table_layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 152F));
+			table_layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+			table_layout.Controls.Add(this.label("Projection(GeoTIFF)"), 0, 0);
+			table_layout.Controls.Add(this.projectionLayout(), 1, 0);
+			table_layout.Controls.Add(this.label("Target"), 0, 1);
+			var contents_layout = contentsLayout(type);
+			table_layout.Controls.Add(contents_layout, 1, 1);
+			table_layout.Font = new Font("MS UI Gothic", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+			table_layout.Location = new Point(9, 17);
+			table_layout.Margin = new Padding(2);
+			table_layout.Name = this.prefix + "tableLayoutPanel" + (++this.idcnt);
+			table_layout.RowCount = 2;
+			table_layout.RowStyles.Add(new RowStyle(SizeType.Absolute, 21F));
+			table_layout.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
+			// Height assumes 21 pixels per target row plus 25 for the projection row and margins,
+			// e.g. 3 rows give 88.
+			table_layout.Size = new Size(892, contents_layout.RowCount * 21 + 25);
+			table_layout.TabIndex = 0;
+
+
+			return table_layout;
+		}
+
+		Label label(string text)
+		{
+			var label = new Label();
+			label.AutoSize = true;
+			label.Font = new Font("MS UI Gothic", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+			label.Location = new Point(2, 2);
+			label.Margin = new Padding(2);
+			label.Name = this.prefix + "label" + (++this.idcnt);
+			label.TabIndex = 7;
+			label.Text = text;
+			return label;
+		}
+
+		TableLayoutPanel projectionLayout()
+		{
+			var table_layout = new TableLayoutPanel();
+			table_layout.SuspendLayout();
+			controls.Add(table_layout);
+			table_layout.ColumnCount = 2;
+			table_layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 54.23198F));
+			table_layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 45.76802F));
+			table_layout.Controls.Add(this.label("lat/lon (EQR)"), 0, 0);
+			table_layout.Location = new Point(155, 3);
+			// Unlike the other helpers this post-increments, so the name takes the counter value
+			// before it is bumped.
+			table_layout.Name = this.prefix + "tableLayoutPanel" + this.idcnt++;
+			table_layout.RowCount = 1;
+			table_layout.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
+			table_layout.Size = new Size(319, 15);
+			table_layout.TabIndex = 8;
+			return table_layout;
+		}
+	}
+}

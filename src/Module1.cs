@@ -1,0 +1,1318 @@
+using System.Runtime.CompilerServices;
+using System.Security;
+
+internal unsafe partial class Module1
+{
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static extern void delete(void* p0, uint p1);
+
+    internal static std.wg* AsWgPointer(std.wg* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static std.wh* AsWhPointer(std.wh* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static std.wi* AsWiPointer(std.wi* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static std.vp* AsVpPointer(std.vp* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// The 44-byte buffer owns the block at offset 4 only until DetachBuffer44 clears that slot. A
+    /// zero slot makes this a no-op, so freeing after a detach or after InitBuffer44 releases
+    /// nothing.
+    /// </summary>
+    internal static void FreeBuffer44(std.wq* self)
+    {
+        uint num = *(uint*)((byte*)self + 4);
+        if (num != 0)
+        {
+            delete((void*)num, 44u);
+        }
+    }
+
+    /// <summary>
+    /// Offset 4 is zeroed before the allocation so the slot never keeps an earlier pointer if
+    /// AllocateNodes44Rn does not return. The block holds exactly one 44-byte node.
+    /// </summary>
+    internal static void ReserveOneElement44(std.wq* self)
+    {
+        *(int*)((byte*)self + 4) = 0;
+        *(std.IteratorSmall**)((byte*)self + 4) = AllocateNodes44Rn(*(std.AllocatorSmall**)self, 1u);
+    }
+
+    /// <summary>
+    /// Ownership of the node passes to the caller. The slot is cleared so a later FreeBuffer44 does
+    /// not release the node a second time.
+    /// </summary>
+    internal static std.IteratorSmall* DetachBuffer44(std.wq* self)
+    {
+        std.IteratorSmall* result = *(std.IteratorSmall**)((byte*)self + 4);
+        *(int*)((byte*)self + 4) = 0;
+        return result;
+    }
+
+    /// <summary>
+    /// The allocator pointer sits at offset 0 and the owned node at offset 4. Both must be set
+    /// before Reserve, Detach or Free touch this buffer.
+    /// </summary>
+    internal static std.wq* InitBuffer44(std.wq* self, std.AllocatorSmall* _Al_)
+    {
+        *(std.AllocatorSmall**)self = _Al_;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// This is the 52-byte counterpart of FreeBuffer44. The size passed to delete must match the
+    /// 52-byte node that AllocateNodes52Rh hands out.
+    /// </summary>
+    internal static void FreeBuffer52Wr(std.wr* self)
+    {
+        uint num = *(uint*)((byte*)self + 4);
+        if (num != 0)
+        {
+            delete((void*)num, 52u);
+        }
+    }
+
+    /// <summary>
+    /// Offset 4 is cleared first so the slot never holds a stale pointer while the single 52-byte
+    /// node is allocated.
+    /// </summary>
+    internal static void ReserveOneElement52Wr(std.wr* self)
+    {
+        *(int*)((byte*)self + 4) = 0;
+        *(std.IteratorLarge**)((byte*)self + 4) = AllocateNodes52Rh(*(std.AllocatorLarge**)self, 1u);
+    }
+
+    /// <summary>
+    /// The caller takes ownership, and clearing offset 4 keeps FreeBuffer52Wr from freeing the node
+    /// again.
+    /// </summary>
+    internal static std.IteratorLarge* DetachBuffer52Wr(std.wr* self)
+    {
+        std.IteratorLarge* result = *(std.IteratorLarge**)((byte*)self + 4);
+        *(int*)((byte*)self + 4) = 0;
+        return result;
+    }
+
+    internal static std.wr* InitBuffer52Wr(std.wr* self, std.AllocatorLarge* _Al_)
+    {
+        *(std.AllocatorLarge**)self = _Al_;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// This is the same ownership rule as FreeBuffer52Wr, for nodes from AllocateNodes52Rf.
+    /// </summary>
+    internal static void FreeBuffer52Ws(std.ws* self)
+    {
+        uint num = *(uint*)((byte*)self + 4);
+        if (num != 0)
+        {
+            delete((void*)num, 52u);
+        }
+    }
+
+    /// <summary>
+    /// Offset 4 is cleared before allocating one 52-byte node from the allocator stored at offset
+    /// 0.
+    /// </summary>
+    internal static void ReserveOneElement52Ws(std.ws* self)
+    {
+        *(int*)((byte*)self + 4) = 0;
+        *(std.IteratorMedium**)((byte*)self + 4) = AllocateNodes52Rf(*(std.AllocatorMedium**)self, 1u);
+    }
+
+    /// <summary>
+    /// The caller owns the returned node, and the cleared slot makes a later FreeBuffer52Ws a
+    /// no-op.
+    /// </summary>
+    internal static std.IteratorMedium* DetachBuffer52Ws(std.ws* self)
+    {
+        std.IteratorMedium* result = *(std.IteratorMedium**)((byte*)self + 4);
+        *(int*)((byte*)self + 4) = 0;
+        return result;
+    }
+
+    internal static std.ws* InitBuffer52Ws(std.ws* self, std.AllocatorMedium* _Al_)
+    {
+        *(std.AllocatorMedium**)self = _Al_;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// Both words are zeroed before the head node is created, so the object has defined contents
+    /// while allocation runs. The second word stays zero and the first ends up pointing at the head
+    /// node. The object itself is passed as the allocator.
+    /// </summary>
+    internal static std.qg* ConstructEmptyRf(std.qg* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(std.IteratorMedium**)self = CreateHeadRf((std.AllocatorMedium*)self);
+        return self;
+    }
+
+    internal static std.qe* ConstructEmptyRh(std.qe* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(std.IteratorLarge**)self = CreateHeadRh((std.AllocatorLarge*)self);
+        return self;
+    }
+
+    internal static std.PrHolder* ConstructEmptyRn(std.PrHolder* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(std.IteratorSmall**)self = CreateHeadRn((std.AllocatorSmall*)self);
+        return self;
+    }
+
+    internal static std.qf* ConstructEmptyRq(std.qf* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(std.so**)self = CreateHeadRq((std.rq*)self);
+        return self;
+    }
+
+    internal static std.TreeHeadMedium* ConstructPairRf(std.TreeHeadMedium* self, std.NodeLink* _Parg)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(std.IteratorMedium**)self = CreateHeadRf((std.AllocatorMedium*)self);
+        return self;
+    }
+
+    /// <summary>
+    /// 82595524 is the largest count whose product with 52 fits in 32 bits (82595524 * 52 =
+    /// 4294967248), so larger counts reach cnh before the multiplication can wrap. Requests of 4096
+    /// bytes or more go through ctn, smaller ones through new, and a zero count gives null.
+    /// </summary>
+    internal static std.IteratorMedium* AllocateNodes52Rf(std.AllocatorMedium* self, uint _Count)
+    {
+        // Any count above this bound would overflow _Count * 52.
+        if (_Count > 82595524u)
+        {
+            cnh();
+        }
+        uint num = _Count * 52u;
+        void* result = ((num >= 4096) ? ctn(num) : ((num != 0) ? @new(num) : null));
+        return (std.IteratorMedium*)result;
+    }
+
+    internal static std.TreeHeadLarge* ConstructPairRh(std.TreeHeadLarge* self, std.NodeLink* _Parg)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(std.IteratorLarge**)self = CreateHeadRh((std.AllocatorLarge*)self);
+        return self;
+    }
+
+    /// <summary>
+    /// This uses the same 52-byte limit and the same allocation split as AllocateNodes52Rf.
+    /// </summary>
+    internal static std.IteratorLarge* AllocateNodes52Rh(std.AllocatorLarge* self, uint _Count)
+    {
+        if (_Count > 82595524u)
+        {
+            cnh();
+        }
+        uint num = _Count * 52u;
+        void* result = ((num >= 4096) ? ctn(num) : ((num != 0) ? @new(num) : null));
+        return (std.IteratorLarge*)result;
+    }
+
+    internal static std.PointerHolder* ConstructPairRn(std.PointerHolder* self, std.NodeLink* _Parg)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(std.IteratorSmall**)self = CreateHeadRn((std.AllocatorSmall*)self);
+        return self;
+    }
+
+    /// <summary>
+    /// The bound 97612893 is the largest count with count * 44 under 2^32 (97612893 * 44 =
+    /// 4294967292). A zero count returns null rather than allocating.
+    /// </summary>
+    internal static std.IteratorSmall* AllocateNodes44Rn(std.AllocatorSmall* self, uint _Count)
+    {
+        if (_Count > 97612893u)
+        {
+            cnh();
+        }
+        uint num = _Count * 44u;
+        void* result = ((num >= 4096) ? ctn(num) : ((num != 0) ? @new(num) : null));
+        return (std.IteratorSmall*)result;
+    }
+
+    internal static std.ps* ConstructPairRq(std.ps* self, std.NodeLink* _Parg)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(std.so**)self = CreateHeadRq((std.rq*)self);
+        return self;
+    }
+
+    internal static void InitHeadRf(std.TreeHeadMedium* self)
+    {
+        *(std.IteratorMedium**)self = CreateHeadRf((std.AllocatorMedium*)self);
+    }
+
+    internal static void InitHeadRh(std.TreeHeadLarge* self)
+    {
+        *(std.IteratorLarge**)self = CreateHeadRh((std.AllocatorLarge*)self);
+    }
+
+    internal static void InitHeadRn(std.PointerHolder* self)
+    {
+        *(std.IteratorSmall**)self = CreateHeadRn((std.AllocatorSmall*)self);
+    }
+
+    internal static void InitHeadRq(std.ps* self)
+    {
+        *(std.so**)self = CreateHeadRq((std.rq*)self);
+    }
+
+    internal static std.vb* AsVbPointer(std.vb* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static std.KeyValue* GetVbHead(std.vb* _Tuple)
+    {
+        return *(std.KeyValue**)_Tuple;
+    }
+
+    internal static std.vf* AsVfPointer(std.vf* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static SettingType* GetVfTypeHandle(std.vf* _Tuple)
+    {
+        return *(SettingType**)_Tuple;
+    }
+
+    internal static std.vo* AsVoPointer(std.vo* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static void MergeNodesRf(std.AllocatorMedium* allocator, std.wg* _Ptr, std.wg* value)
+    {
+        eim(_Ptr, value);
+    }
+
+    internal static void CopyNodePointerSi(std.IteratorMedium** _Obj, std.IteratorMedium** source)
+    {
+        *_Obj = *source;
+    }
+
+    internal static void MergeNodesRh(std.AllocatorLarge* allocator, std.wh* _Ptr, std.wh* value)
+    {
+        ein(_Ptr, value);
+    }
+
+    internal static void CopyNodePointerSk(std.IteratorLarge** _Obj, std.IteratorLarge** source)
+    {
+        *_Obj = *source;
+    }
+
+    internal static void CopyNodePointerSm(std.IteratorSmall** _Obj, std.IteratorSmall** source)
+    {
+        *_Obj = *source;
+    }
+
+    internal static void MergeNodesRq(std.rq* allocator, std.vp* _Ptr, std.vp* value)
+    {
+        eip(_Ptr, value);
+    }
+
+    internal static std.IteratorSmall* ExchangeSmPointer(std.IteratorSmall** _Val, void** _New_val)
+    {
+        std.IteratorSmall* result = *_Val;
+        *_Val = (std.IteratorSmall*)(*_New_val);
+        return result;
+    }
+
+    internal static std.IteratorLarge* ExchangeSkPointer(std.IteratorLarge** _Val, void** _New_val)
+    {
+        std.IteratorLarge* result = *_Val;
+        *_Val = (std.IteratorLarge*)(*_New_val);
+        return result;
+    }
+
+    internal static std.IteratorMedium* ExchangeSiPointer(std.IteratorMedium** _Val, void** _New_val)
+    {
+        std.IteratorMedium* result = *_Val;
+        *_Val = (std.IteratorMedium*)(*_New_val);
+        return result;
+    }
+
+    internal static std.sh* InitPairSh(std.sh* self, std._One_then_variadic_args_t tag, std.NodeLink* _Val1, std._Zero_then_variadic_args_t* innerTag)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    internal static std.sj* InitPairSj(std.sj* self, std._One_then_variadic_args_t tag, std.NodeLink* _Val1, std._Zero_then_variadic_args_t* innerTag)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    internal static std.PairHolder* InitPairSl(std.PairHolder* self, std._One_then_variadic_args_t tag, std.NodeLink* _Val1, std._Zero_then_variadic_args_t* innerTag)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    internal static std.sn* InitPairSn(std.sn* self, std._One_then_variadic_args_t tag, std.NodeLink* _Val1, std._Zero_then_variadic_args_t* innerTag)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// This builds the sentinel head node. All three links at offsets 0, 4 and 8 point back to the
+    /// node itself, which is how an empty structure looks. Bytes 12 and 13 are both set to 1. The
+    /// head is not checked for null after allocation, so the count passed here must be nonzero (it
+    /// is 1).
+    /// </summary>
+    internal static std.IteratorMedium* CreateHeadRf(std.AllocatorMedium* _Al)
+    {
+        std.IteratorMedium* ptr = AllocateNodes52Rf(_Al, 1u);
+        *(std.IteratorMedium**)ptr = ptr;
+        *(std.IteratorMedium**)((byte*)ptr + 4) = ptr;
+        *(std.IteratorMedium**)((byte*)ptr + 8) = ptr;
+        *((sbyte*)ptr + 12) = 1;
+        *((sbyte*)ptr + 13) = 1;
+        return ptr;
+    }
+
+    internal static std.IteratorLarge* CreateHeadRh(std.AllocatorLarge* _Al)
+    {
+        std.IteratorLarge* ptr = AllocateNodes52Rh(_Al, 1u);
+        *(std.IteratorLarge**)ptr = ptr;
+        *(std.IteratorLarge**)((byte*)ptr + 4) = ptr;
+        *(std.IteratorLarge**)((byte*)ptr + 8) = ptr;
+        *((sbyte*)ptr + 12) = 1;
+        *((sbyte*)ptr + 13) = 1;
+        return ptr;
+    }
+
+    internal static std.IteratorSmall* CreateHeadRn(std.AllocatorSmall* _Al)
+    {
+        std.IteratorSmall* ptr = AllocateNodes44Rn(_Al, 1u);
+        *(std.IteratorSmall**)ptr = ptr;
+        *(std.IteratorSmall**)((byte*)ptr + 4) = ptr;
+        *(std.IteratorSmall**)((byte*)ptr + 8) = ptr;
+        *((sbyte*)ptr + 12) = 1;
+        *((sbyte*)ptr + 13) = 1;
+        return ptr;
+    }
+
+    /// <summary>
+    /// Same sentinel layout as CreateHeadRf, with the node taken from eaq instead.
+    /// </summary>
+    internal static std.so* CreateHeadRq(std.rq* _Al)
+    {
+        std.so* ptr = eaq(_Al, 1u);
+        *(std.so**)ptr = ptr;
+        *(std.so**)((byte*)ptr + 4) = ptr;
+        *(std.so**)((byte*)ptr + 8) = ptr;
+        *((sbyte*)ptr + 12) = 1;
+        *((sbyte*)ptr + 13) = 1;
+        return ptr;
+    }
+
+    /// <summary>
+    /// A zero first word means nothing is owned, so eed is only called on a stored pointer.
+    /// </summary>
+    internal static void FreeTreeWt(std.wt* self)
+    {
+        uint num = *(uint*)self;
+        if (num != 0)
+        {
+            eed(num);
+        }
+    }
+
+    internal static std.wk* AsWkFromWj(std.MemoryBlock* self)
+    {
+        return (std.wk*)self;
+    }
+
+    /// <summary>
+    /// The new vector is empty: begin and end both equal the fresh block, and offset 8 marks
+    /// capacity as begin plus _Newcapacity floats. Any earlier block at these offsets is
+    /// overwritten without being freed.
+    /// </summary>
+    internal static void ReserveFloats(std.MemoryBlock* self, uint _Newcapacity)
+    {
+        float* ptr = AllocateFloats((std.wk*)self, _Newcapacity);
+        *(float**)self = ptr;
+        *(float**)((byte*)self + 4) = ptr;
+        *(float**)((byte*)self + 8) = ptr + _Newcapacity;
+    }
+
+    internal static std.wk* AsWkSame(std.wk* self, std.wk* _Al)
+    {
+        return self;
+    }
+
+    internal static std.gy* AsGySame(std.gy* self, std.gy* _Al)
+    {
+        return self;
+    }
+
+    internal static std.wk* AsWkFromWl(std.wl* self)
+    {
+        return (std.wk*)self;
+    }
+
+    /// <summary>
+    /// 1073741823 is the largest count with count * 4 under 2^32. A zero count returns null.
+    /// </summary>
+    internal static float* AllocateFloats(std.wk* self, uint _Count)
+    {
+        if (_Count > 1073741823u)
+        {
+            cnh();
+        }
+        uint num = _Count * 4;
+        void* result = ((num >= 4096) ? ctn(num) : ((num != 0) ? @new(num) : null));
+        return (float*)result;
+    }
+
+    internal static std.rz* InitZeroRz(std.rz* self, std._Zero_then_variadic_args_t tag)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    internal static std.sa* InitZeroSa(std.sa* self, std._Zero_then_variadic_args_t tag)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    internal static std.PairInitializer* InitZeroSd(std.PairInitializer* self, std._Zero_then_variadic_args_t tag)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    internal static std.se* InitZeroSe(std.se* self, std._Zero_then_variadic_args_t tag)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    internal static std.IteratorMedium** AsSiPointerVal(std.IteratorMedium** _Val)
+    {
+        return _Val;
+    }
+
+    internal static std.IteratorMedium** AsSiPointerArg(std.IteratorMedium** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static std.IteratorLarge** AsSkPointerVal(std.IteratorLarge** _Val)
+    {
+        return _Val;
+    }
+
+    internal static std.IteratorLarge** AsSkPointerArg(std.IteratorLarge** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static std.IteratorSmall** AsSmPointerVal(std.IteratorSmall** _Val)
+    {
+        return _Val;
+    }
+
+    internal static std.IteratorSmall** AsSmPointerArg(std.IteratorSmall** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static std.NodeLink* AsSgPointer(std.NodeLink* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static void CopySiPointer(std.IteratorMedium** _Obj, std.IteratorMedium** source)
+    {
+        *_Obj = *source;
+    }
+
+    internal static void CopySkPointer(std.IteratorLarge** _Obj, std.IteratorLarge** source)
+    {
+        *_Obj = *source;
+    }
+
+    internal static void CopySmPointer(std.IteratorSmall** _Obj, std.IteratorSmall** source)
+    {
+        *_Obj = *source;
+    }
+
+    internal static void CopySoPointer(std.so** _Obj, std.so** source)
+    {
+        *_Obj = *source;
+    }
+
+    internal static std.wl* InitFloatVector(std.wl* self, std._One_then_variadic_args_t tag, std.wk* _Val1)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// The byte span is copied with memmove, so overlapping source and destination are allowed. The
+    /// return value is the end of the written range. For example, 12 bytes (3 floats) starting at
+    /// _Dest return _Dest + 3.
+    /// </summary>
+    internal static float* MoveFloatsBackward(std.MemoryBlock* self, float* _First, float* _Last, float* _Dest)
+    {
+        int num = (int)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, (uint)num);
+        return (float*)((byte*)_Dest + (num >> 2) * 4);
+    }
+
+    internal static std.KeyValue* CopyFdRange(std.fo* self, std.KeyValue* _First, std.KeyValue* _Last, std.KeyValue* _Dest)
+    {
+        return eke(_First, _Last, _Dest, (std.gy*)self);
+    }
+
+    internal static std.wv* InitZeroWv(std.wv* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static std.re* InitZeroRe(std.re* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    internal static std.AllocatorMedium* AsRfPointer(std.AllocatorMedium* self)
+    {
+        return self;
+    }
+
+    internal static std.rg* InitZeroRg(std.rg* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    internal static std.AllocatorLarge* AsRhPointer(std.AllocatorLarge* self)
+    {
+        return self;
+    }
+
+    internal static std.rm* InitZeroRm(std.rm* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    internal static std.AllocatorSmall* AsRnPointer(std.AllocatorSmall* self)
+    {
+        return self;
+    }
+
+    internal static std.rp* InitZeroRp(std.rp* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        return self;
+    }
+
+    internal static std.rq* AsRqPointer(std.rq* self)
+    {
+        return self;
+    }
+
+    internal static std.IteratorMedium** AsSiPointerRef(std.IteratorMedium** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static std.IteratorLarge** AsSkPointerRef(std.IteratorLarge** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static std.IteratorSmall** AsSmPointerRef(std.IteratorSmall** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static std.wk* AsWkArg(std.wk* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static float* CopyFloatsAligned(float* _First, float* _Last, float* _Dest, std.wk* _Al)
+    {
+        int num = (int)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, (uint)num);
+        return (float*)((byte*)_Dest + (num >> 2) * 4);
+    }
+
+    internal static float* GetFloatPointer(float** _It)
+    {
+        return *_It;
+    }
+
+    internal static float* AsFloatPointer(float* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    /// <summary>
+    /// Unlike MoveFloatsBackward, the end is computed from the raw byte count without rounding down
+    /// to whole floats.
+    /// </summary>
+    internal static float* MoveFloatsForward(float* _First, float* _Last, float* _Dest)
+    {
+        uint num = (uint)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, num);
+        return (float*)((byte*)_Dest + num);
+    }
+
+    internal static std.KeyValue* AsFdArg(std.KeyValue* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static void* AllocatePlacement(uint size, void* _Where, l.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    /// <summary>
+    /// WIDTH, HEIGHT and nodata are static, so building a projector changes them for every
+    /// projector. The grid must be allocated after _datType is stored at offset 8.
+    /// </summary>
+    internal static gt_projector* BuildProjector(gt_projector* self, int _datType, int _width, int _height, sbyte _radius)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        WIDTH = _width;
+        HEIGHT = _height;
+        *(int*)((byte*)self + 8) = _datType;
+        // The no-data value depends on the data type. It is 65535 by default, -32768 for type 4
+        // and 255 for type 1.
+        nodata = 65535;
+        // Type 4 keeps the two-byte pixel buffer at offset 0, like the default path.
+        if (_datType == 4)
+        {
+            nodata = -32768;
+        }
+        else if (_datType == 1)
+        {
+            // Type 1 is the only one-byte-per-pixel case. Its buffer goes to offset 4 and the
+            // function returns early, so offset 0 stays null. For example, a 100 x 50 grid takes
+            // 5000 bytes.
+            nodata = 255;
+            *(void**)((byte*)self + 4) = AllocateBlock((uint)(_width * _height));
+            return self;
+        }
+        // Two bytes per pixel are needed, so count << 1 is used. Counts above 2147483647 would
+        // wrap, so the request saturates at uint.MaxValue instead. For example, a 100 x 50 grid
+        // asks for 10000 bytes.
+        uint count = (uint)(_width * _height);
+        *(void**)self = AllocateBlock((count <= 2147483647u) ? (count << 1) : uint.MaxValue);
+        return self;
+    }
+
+    /// <summary>
+    /// At most one of the two buffers is set, depending on the data type. Each slot is zeroed after
+    /// it is freed, so a second call releases nothing.
+    /// </summary>
+    internal static void ReleaseProjector(gt_projector* self)
+    {
+        uint num = *(uint*)self;
+        if (num != 0)
+        {
+            delete((void*)num, 2u);
+            *(int*)self = 0;
+        }
+        uint num2 = *(uint*)((byte*)self + 4);
+        if (num2 != 0)
+        {
+            delete((void*)num2, 1u);
+            *(int*)((byte*)self + 4) = 0;
+        }
+    }
+
+    /// <summary>
+    /// The six leading ints are copied field by field. The member at offset 24 goes through cpw
+    /// rather than a raw copy.
+    /// </summary>
+    internal static view_t* CopyView(view_t* self, view_t* source)
+    {
+        *(int*)self = *(int*)source;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)source + 4);
+        *(int*)((byte*)self + 8) = *(int*)((byte*)source + 8);
+        *(int*)((byte*)self + 12) = *(int*)((byte*)source + 12);
+        *(int*)((byte*)self + 16) = *(int*)((byte*)source + 16);
+        *(int*)((byte*)self + 20) = *(int*)((byte*)source + 20);
+        cpw((std.KeyValue*)((byte*)self + 24), (std.KeyValue*)((byte*)source + 24));
+        return self;
+    }
+
+    /// <summary>
+    /// This returns the shared static width, not a value stored in self.
+    /// </summary>
+    internal static int GetProjectorWidth(gt_projector* self)
+    {
+        return WIDTH;
+    }
+
+    internal static int GetProjectorHeight(gt_projector* self)
+    {
+        return HEIGHT;
+    }
+
+    internal static void* AllocatePlacement(uint size, void* _Where, ad.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    internal static invalid_value.elem* GetElemEnd(std.ym* self)
+    {
+        return *(invalid_value.elem**)((byte*)self + 4);
+    }
+
+    internal static invalid_value.elem* GetElemBegin(std.ym* self)
+    {
+        return *(invalid_value.elem**)self;
+    }
+
+    internal static void ResetElemEnd(std.ym* self)
+    {
+        *(int*)((byte*)self + 4) = *(int*)self;
+    }
+
+    internal static void SetElemValue(std.ym* self, invalid_value.elem* _Val)
+    {
+        elg(self, _Val);
+    }
+
+    internal static void ClearElems(std.ym* self)
+    {
+        elm(self);
+    }
+
+    internal static std.ym* InitEmptyYm(std.ym* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static std.yn* AsYnFromYm(std.ym* self)
+    {
+        return (std.yn*)self;
+    }
+
+    internal static void CheckElemRangeYm(std.ym* self, invalid_value.elem* _First, invalid_value.elem* _Last)
+    {
+    }
+
+    internal static void ValidateElemRange(std.ym* self, invalid_value.elem* _First, invalid_value.elem* _Last)
+    {
+    }
+
+    internal static std.yn* AsYnFromYo(std.yo* self)
+    {
+        return (std.yn*)self;
+    }
+
+    internal static invalid_value.elem* AsElemArg(invalid_value.elem* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static invalid_value.elem* AsElemPointer(invalid_value.elem* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static std.yo* InitEmptyYo(std.yo* self, std._Zero_then_variadic_args_t tag)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static void FreeElemRange(invalid_value.elem* _First, invalid_value.elem* _Last, std.yn* _Al)
+    {
+    }
+
+    internal static std.yq* InitEmptyYq(std.yq* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// Capacity is derived from the bytes between offset 0 and offset 8, divided by the 12-byte
+    /// element size. Growth is 1.5x, capped at 357913941 (the largest count with count * 12 under
+    /// 2^32). The check is done before the addition so it cannot wrap. For example, capacity 10
+    /// with _Newsize 12 gives 15, and with _Newsize 20 gives 20.
+    /// </summary>
+    internal static uint GrowElemCapacity(std.ym* self, uint _Newsize)
+    {
+        uint num = (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 12);
+        uint num2 = num >> 1;
+        if (num > 357913941 - num2)
+        {
+            return 357913941u;
+        }
+        uint num3 = num2 + num;
+        return (num3 < _Newsize) ? _Newsize : num3;
+    }
+
+    internal static void CopyElems(std.ym* self, invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest)
+    {
+        memmove(_Dest, _First, (uint)((byte*)_Last - (byte*)_First));
+    }
+
+    /// <summary>
+    /// The end is rounded down to whole 12-byte elements. For example, 36 bytes return _Dest + 3
+    /// elements.
+    /// </summary>
+    internal static invalid_value.elem* CopyElemsReturnEnd(std.ym* self, invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest)
+    {
+        int num = (int)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, (uint)num);
+        return (invalid_value.elem*)((byte*)_Dest + num / 12 * 12);
+    }
+
+    internal static uint MaxElemCount(std.ym* self)
+    {
+        return 357913941u;
+    }
+
+    /// <summary>
+    /// The bound keeps count * 12 within 32 bits. Blocks of 4096 bytes or more go through ctn, and
+    /// a zero count gives null.
+    /// </summary>
+    internal static invalid_value.elem* AllocateElems(std.yn* self, uint _Count)
+    {
+        if (_Count > 357913941)
+        {
+            cnh();
+        }
+        uint num = _Count * 12u;
+        void* result = ((num >= 4096) ? ctn(num) : ((num != 0) ? @new(num) : null));
+        return (invalid_value.elem*)result;
+    }
+
+    internal static std.yn* AsYnSame(std.yn* self)
+    {
+        return self;
+    }
+
+    internal static std.yn* AsYnFromYmAlt(std.ym* self)
+    {
+        return (std.yn*)self;
+    }
+
+    internal static void MoveElems(std.ym* self, invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest, std.AllocatorTag tag)
+    {
+        memmove(_Dest, _First, (uint)((byte*)_Last - (byte*)_First));
+    }
+
+    /// <summary>
+    /// The byte distance to offset 8 is divided by 12, the element size.
+    /// </summary>
+    internal static uint GetElemCount(std.ym* self)
+    {
+        return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 12);
+    }
+
+    internal static uint MaxAllocElemCount(std.yn* allocator)
+    {
+        return 357913941u;
+    }
+
+    internal static std.yn* AsYnFromYo2(std.yo* self)
+    {
+        return (std.yn*)self;
+    }
+
+    internal static invalid_value.elem* MoveElemsReturnEnd(invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest, std.yn* _Al)
+    {
+        int num = (int)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, (uint)num);
+        return (invalid_value.elem*)((byte*)_Dest + num / 12 * 12);
+    }
+
+    internal static invalid_value.elem* GetElemPointer(invalid_value.elem** _It)
+    {
+        return *_It;
+    }
+
+    /// <summary>
+    /// The same 357913941 bound as AllocateElems applies, so the returned byte count never wraps.
+    /// </summary>
+    internal static uint ComputeElemByteCount(uint _Count)
+    {
+        if (_Count > 357913941)
+        {
+            cnh();
+        }
+        return _Count * 12u;
+    }
+
+    internal static invalid_value.elem* MoveElemsEnd(invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest)
+    {
+        uint num = (uint)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, num);
+        return (invalid_value.elem*)((byte*)_Dest + num);
+    }
+
+    internal static void* AllocatePlacement(uint size, void* _Where, q.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    internal static void delete(void* memory, void* place, q.__clr_placement_new_t tag)
+    {
+    }
+
+    /// <summary>
+    /// The inner state begins 96 bytes into self. emu runs on it before the wide-buffer reset.
+    /// </summary>
+    internal static void ReleaseSecondaryState(std.zb* self)
+    {
+        std.zb* inner = (std.zb*)((byte*)self + 96);
+        emu(inner);
+        FileWideBufferReset((std.fw*)inner);
+    }
+
+    internal static float* GetFloatAt(std.MemoryBlock* self, uint _Pos)
+    {
+        return *(float**)self + _Pos;
+    }
+
+    internal static uint GetFloatCount(std.MemoryBlock* self)
+    {
+        return (uint)(*(float**)((byte*)self + 4) - *(float**)self);
+    }
+
+    internal static std.ys* InitUlongRange(std.ys* self, ulong* _First_arg, ulong* _Last_arg)
+    {
+        *(ulong**)self = _First_arg;
+        *(ulong**)((byte*)self + 4) = _Last_arg;
+        return self;
+    }
+
+    /// <summary>
+    /// Unlike GetUlongPointerAt, this checks _Pos against the element count. An index equal to or
+    /// past the end reaches eob.
+    /// </summary>
+    internal static ulong* GetUlongAt(std.VectorBuffer* self, uint _Pos)
+    {
+        ulong* ptr = *(ulong**)self;
+        if (_Pos >= (uint)(*(ulong**)((byte*)self + 4) - ptr))
+        {
+            eob();
+        }
+        return ptr + _Pos;
+    }
+
+    /// <summary>
+    /// There is no bounds check here, so the caller must keep _Pos in range.
+    /// </summary>
+    internal static ulong* GetUlongPointerAt(std.VectorBuffer* self, uint _Pos)
+    {
+        return *(ulong**)self + _Pos;
+    }
+
+    internal static uint GetUlongCount(std.VectorBuffer* self)
+    {
+        return (uint)(*(ulong**)((byte*)self + 4) - *(ulong**)self);
+    }
+
+    internal static void ClearUlongs(std.VectorBuffer* self)
+    {
+        eoc(self);
+    }
+
+    /// <summary>
+    /// The three pointers are taken over and the source is zeroed. Exactly one vector then owns the
+    /// block, and the source becomes a valid empty vector. Any block already held by self is
+    /// overwritten without being freed.
+    /// </summary>
+    internal static std.VectorBuffer* MoveAssignZa(std.VectorBuffer* self, std.VectorBuffer* _Right)
+    {
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
+        *(int*)((byte*)self + 8) = *(int*)((byte*)_Right + 8);
+        *(int*)_Right = 0;
+        *(int*)((byte*)_Right + 4) = 0;
+        *(int*)((byte*)_Right + 8) = 0;
+        return self;
+    }
+
+    internal static std.VectorBuffer* InitEmptyZa(std.VectorBuffer* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    internal static std.Allocator* AsZcPointer(std.Allocator* self)
+    {
+        return self;
+    }
+
+    internal static std.qd* InitEmptyQd(std.qd* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(void**)self = epw((std.NodeAllocator*)self);
+        return self;
+    }
+
+    internal static std.qc* InitEmptyQc(std.qc* self)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(void**)self = epx((std.NodeAllocatorWide*)self);
+        return self;
+    }
+
+    internal static void FreeZd(std.zd* self)
+    {
+        uint num = *(uint*)self;
+        if (num != 0)
+        {
+            eoc(num);
+        }
+    }
+
+    internal static ulong* GetYsEnd(std.ys* self)
+    {
+        return *(ulong**)((byte*)self + 4);
+    }
+
+    internal static ulong* GetYsBegin(std.ys* self)
+    {
+        return *(ulong**)self;
+    }
+
+    internal static std.Allocator* AsZcFromZa(std.VectorBuffer* self)
+    {
+        return (std.Allocator*)self;
+    }
+
+    internal static std.Allocator* AsZcFromZaAlt(std.VectorBuffer* self)
+    {
+        return (std.Allocator*)self;
+    }
+
+    /// <summary>
+    /// The vector is left empty with room for _Newcapacity ulongs. A previous block is not released
+    /// here.
+    /// </summary>
+    internal static void ReserveUlongs(std.VectorBuffer* self, uint _Newcapacity)
+    {
+        ulong* ptr = AllocateUlongs((std.Allocator*)self, _Newcapacity);
+        *(ulong**)self = ptr;
+        *(ulong**)((byte*)self + 4) = ptr;
+        *(ulong**)((byte*)self + 8) = ptr + _Newcapacity;
+    }
+
+    /// <summary>
+    /// The same transfer as MoveAssignZa: the source is left empty so the block is not freed twice.
+    /// </summary>
+    internal static void MoveAssignZaCopy(std.VectorBuffer* self, std.VectorBuffer* _Right, std.AllocatorTag tag)
+    {
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
+        *(int*)((byte*)self + 8) = *(int*)((byte*)_Right + 8);
+        *(int*)_Right = 0;
+        *(int*)((byte*)_Right + 4) = 0;
+        *(int*)((byte*)_Right + 8) = 0;
+    }
+
+    internal static std.Allocator* AsZcSame(std.Allocator* self, std.Allocator* _Al)
+    {
+        return self;
+    }
+
+    internal static std.TreeBase* InitQk(std.TreeBase* self, std.NodeHandle* _Parg)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(void**)self = epw((std.NodeAllocator*)self);
+        return self;
+    }
+
+    internal static std.TreeBaseWide* InitQl(std.TreeBaseWide* self, std.NodeLink* _Parg)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(void**)self = epx((std.NodeAllocatorWide*)self);
+        return self;
+    }
+
+    internal static std.Allocator* AsZcFromZf(std.VectorHeader* self)
+    {
+        return (std.Allocator*)self;
+    }
+
+    internal static std.Allocator* AsZcFromZfAlt(std.VectorHeader* self)
+    {
+        return (std.Allocator*)self;
+    }
+
+    /// <summary>
+    /// The three words move from _Right to self, and _Right is zeroed, so it gives up ownership.
+    /// </summary>
+    internal static void MoveAssignZg(std.VectorCursor* self, std.VectorCursor* _Right)
+    {
+        *(int*)self = *(int*)_Right;
+        *(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
+        *(int*)((byte*)self + 8) = *(int*)((byte*)_Right + 8);
+        *(int*)_Right = 0;
+        *(int*)((byte*)_Right + 4) = 0;
+        *(int*)((byte*)_Right + 8) = 0;
+    }
+
+    internal static void CheckUlongRange(std.VectorBuffer* self, ulong* _First, ulong* _Last)
+    {
+    }
+
+    /// <summary>
+    /// 536870911 is the largest count with count * 8 under 2^32. A zero count returns null.
+    /// </summary>
+    internal static ulong* AllocateUlongs(std.Allocator* self, uint _Count)
+    {
+        if (_Count > 536870911)
+        {
+            cnh();
+        }
+        uint num = _Count * 8;
+        void* result = ((num >= 4096) ? ctn(num) : ((num != 0) ? @new(num) : null));
+        return (ulong*)result;
+    }
+
+    internal static void ResetQk(std.TreeBase* self)
+    {
+        *(void**)self = epw((std.NodeAllocator*)self);
+    }
+
+    internal static void ResetQl(std.TreeBaseWide* self)
+    {
+        *(void**)self = epx((std.NodeAllocatorWide*)self);
+    }
+
+    internal static void CheckCharRange(sbyte** _First, sbyte** _Last)
+    {
+    }
+
+    /// <summary>
+    /// The character data begins 21 bytes into the array object.
+    /// </summary>
+    internal static sbyte* GetArrayData(c.ho* _Array)
+    {
+        return (sbyte*)((byte*)_Array + 21);
+    }
+
+    internal static std.fs* ReadStreamToken(std.fs* _Istr, std.KeyValue* _Str, sbyte _Delim)
+    {
+        return cxe(_Istr, _Str, _Delim);
+    }
+
+    /// <summary>
+    /// The element count is the byte span divided by 8. eqj is called only when that count exceeds
+    /// the current capacity. The range is then written from the start of the buffer, and the end is
+    /// set just past it. Whatever the vector held before is replaced, not kept. For example, 5
+    /// ulongs set the end to begin + 40 bytes.
+    /// </summary>
+    internal static void AppendUlongRange(std.VectorBuffer* self, ulong* _First, ulong* _Last, std.forward_iterator_tag tag)
+    {
+        int num = (int)((byte*)_Last - (byte*)_First);
+        uint num2 = (uint)(num >> 3);
+        if (num2 > (uint)(*(ulong**)((byte*)self + 8) - *(ulong**)self))
+        {
+            eqj(self, num2);
+        }
+        ulong* ptr = *(ulong**)self;
+        uint num4 = (uint)num;
+        memmove(ptr, _First, num4);
+        *(ulong**)((byte*)self + 4) = (ulong*)((byte*)ptr + num4);
+    }
+
+    internal static std.Allocator* AsZcArg(std.Allocator* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static std.VectorHeader* InitZfOneVal(std.VectorHeader* self, std._One_then_variadic_args_t tag, std.Allocator* _Val1)
+    {
+        *(int*)self = 0;
+        *(int*)((byte*)self + 4) = 0;
+        *(int*)((byte*)self + 8) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// memmove allows overlapping ranges. The returned end covers whole ulongs only. For example,
+    /// 24 bytes return _Dest + 3.
+    /// </summary>
+    internal static ulong* CopyUlongs(std.VectorBuffer* self, ulong* _First, ulong* _Last, ulong* _Dest)
+    {
+        int num = (int)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, (uint)num);
+        return (ulong*)((byte*)_Dest + (num >> 3) * 8);
+    }
+}
