@@ -1,11 +1,18 @@
-using System.Runtime.CompilerServices;
-using System.Security;
+using System;
+using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern void delete(void* p0, uint p1);
+    /// <summary>
+    /// Sized operator delete: frees what @new allocated; the size is not needed. Null is a no-op.
+    /// </summary>
+    internal static void delete(void* p0, uint p1)
+    {
+        if (p0 != null)
+        {
+            Marshal.FreeHGlobal((IntPtr)p0);
+        }
+    }
 
     internal static std.wg* AsWgPointer(std.wg* _Arg)
     {

@@ -1,0 +1,9 @@
+namespace FormatConversionTool
+{
+    internal static class Program
+    {
+        static void Main(string[] args)
+        {
+        }
+    }
+}
