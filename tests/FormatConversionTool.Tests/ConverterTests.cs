@@ -26,17 +26,10 @@ namespace FormatConversionTool.Tests
             return s;
         }
 
-        static spconverter* NewConverter()
-        {
-            var p = (spconverter*)Module1.@new(356u);
-            spconverter empty = default;
-            return Module1.ewr(p, &empty);
-        }
-
         [Fact]
         public void StoredSettingReadsBack()
         {
-            spconverter* conv = NewConverter();
+            spconverter* conv = TestUtil.NewConverter();
             var key = Key("chk_L3BT_H");
             var s = Setting(true, "a_long_output_file_name_L3BT_H", 1.5f, 9.5f);
             Assert.True(Module1.SetBoolOnOff(conv, &key, &s));
@@ -52,7 +45,7 @@ namespace FormatConversionTool.Tests
         [Fact]
         public void SetReplacesAndAddRefusesAnExistingKey()
         {
-            spconverter* conv = NewConverter();
+            spconverter* conv = TestUtil.NewConverter();
             var key = Key("txt_G_olst");
             var first = Setting(false, "first");
             var second = Setting(true, "second");
@@ -67,7 +60,7 @@ namespace FormatConversionTool.Tests
         [Fact]
         public void CopyKeepsItsSettingsWhenTheOriginalChanges()
         {
-            spconverter* org = NewConverter();
+            spconverter* org = TestUtil.NewConverter();
             for (int i = 0; i < 40; i++)
             {
                 var k = Key("key" + i);

@@ -1,10 +1,25 @@
 using System;
+using System.Runtime.InteropServices;
+using System.Text;
 
 namespace msclr.interop
 {
 	internal class NativeBuffer : context_node_base, IDisposable
 	{
 		private unsafe sbyte* _ptr;
+
+		/// <summary>
+		/// The string is copied into a native block as UTF-8 with a terminating zero. The caller
+		/// receives a raw pointer that stays valid only until this object is disposed.
+		/// </summary>
+		public unsafe NativeBuffer(sbyte** _to_object, string _from_object)
+		{
+			byte[] bytes = Encoding.UTF8.GetBytes(_from_object);
+			_ptr = (sbyte*)Module1.AllocateBlock((uint)bytes.Length + 1);
+			Marshal.Copy(bytes, 0, (IntPtr)_ptr, bytes.Length);
+			_ptr[bytes.Length] = 0;
+			*_to_object = _ptr;
+		}
 
 		/// <summary>
 		/// This is the release used on the non-disposing path.

@@ -15,6 +15,16 @@ namespace msclr.interop
 		{
 		}
 
+		/// <summary>
+		/// marshal_as&lt;const char*&gt;: the native copy lives until the context is disposed.
+		/// </summary>
+		public unsafe sbyte* marshal_as(string _from_object)
+		{
+			sbyte* result;
+			_clean_up_list.AddLast(new NativeBuffer(&result, _from_object));
+			return result;
+		}
+
 		private void ReleaseAll()
 		{
 			// Items are released in insertion order. Entries that are not IDisposable are skipped
