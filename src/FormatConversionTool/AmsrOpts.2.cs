@@ -119,7 +119,7 @@ namespace FormatConversionTool
             // btn_cb_L2Low
             //
             btn_cb_L2Low.Location = new System.Drawing.Point(173, 3);
-            btn_cb_L2Low.Name = "btn_cb_" + sidx + "_L2LowD";
+            btn_cb_L2Low.Name = "btn_cb_" + sidx + "_L2Low";
             btn_cb_L2Low.Size = new System.Drawing.Size(134, 19);
             btn_cb_L2Low.TabIndex = 1;
             btn_cb_L2Low.Text = "Color bar setting";

@@ -181,6 +181,54 @@ namespace FormatConversionTool {
             tooltip.SetToolTip(this.chk_L3GD_SIC1, "Sea Ice Concentration");
         }
         /// <summary>
+        /// Shows the settings of the working converter (p_SPCVT) in every check box / text box pair,
+        /// the polar radio buttons and combo boxes, then makes every change write back to it. A pair
+        /// is keyed by sidx and its name, so it does not meet the GCOM-W tab's pair of the same name.
+        /// </summary>
+        public unsafe void InitSetting() {
+            cliext.textlist tlist = new cliext.textlist();
+            cliext.bitlist blist = new cliext.bitlist();
+            SetBoxlistL1AB(tlist, blist);
+            BindBoxlist(tlist, blist);
+            cliext.TextBoxList tboxlist = new cliext.TextBoxList();
+            cliext.CheckBoxVector cboxlist = new cliext.CheckBoxVector();
+            SetBoxlistL1R(tboxlist, cboxlist);
+            BindBoxlist(tboxlist, cboxlist);
+            SetBoxlistL2High(tboxlist, cboxlist);
+            BindBoxlist(tboxlist, cboxlist);
+            SetBoxlistL2Low(tboxlist, cboxlist);
+            BindBoxlist(tboxlist, cboxlist);
+            SetBoxlistL3BT(tboxlist, cboxlist);
+            BindBoxlist(tboxlist, cboxlist);
+            SetBoxlistL3GD(tboxlist, cboxlist);
+            BindBoxlist(tboxlist, cboxlist);
+
+            ShowPolar(stypeL3bt, this.rbtn_L3BT_lonlat, this.rbtn_L3BT_polar, this.cbx_L3BT_polar);
+            ShowPolar(stypeL3gd, this.rbtn_L3GD_lonlat, this.rbtn_L3GD_polar, this.cbx_L3GD_polar);
+            this.rbtn_L3BT_polar.CheckedChanged += new System.EventHandler(rbtn_OnCheckedChanged);
+            this.rbtn_L3GD_polar.CheckedChanged += new System.EventHandler(rbtn_OnCheckedChanged);
+            this.cbx_L3BT_polar.SelectedIndexChanged += new System.EventHandler(cbx_OnSelectedIndexChanged);
+            this.cbx_L3GD_polar.SelectedIndexChanged += new System.EventHandler(cbx_OnSelectedIndexChanged);
+        }
+
+        private unsafe void BindBoxlist(cliext.vector<TextBox> tboxlist, cliext.vector<CheckBox> cboxlist) {
+            for (int i = 0; i < cboxlist.Count; i++) {
+                string key = sidx + "_" + cboxlist[i].Name.Substring("chk_".Length);
+                SpcvtApi.cppShowPair(p_SPCVT, key, cboxlist[i], tboxlist[i]);
+                SpcvtApi.cppWatchPair(p_SPCVT, key, cboxlist[i], tboxlist[i]);
+            }
+        }
+
+        // 極座標の地域(NONEは緯度経度)をラジオボタンとコンボボックスに表示する
+        private unsafe void ShowPolar(SettingType stype, RadioButton lonlat, RadioButton polar, ComboBox cbx) {
+            TiffGenType t = SpcvtApi.cppGetTiffGenType(p_SPCVT, stype, TiffGenType.NONE);
+            cbx.SelectedIndex = (t == TiffGenType.SOUTH) ? 1 : (t == TiffGenType.ANL) ? 2 : 0;
+            polar.Checked = (t != TiffGenType.NONE);
+            lonlat.Checked = !polar.Checked;
+            cbx.Enabled = polar.Checked;
+        }
+
+        /// <summary>
         /// Sends the polar region picked for the L3BT or L3GD product to the conversion engine. The
         /// setting type chosen from the sender decides which product's option changes.
         /// </summary>

@@ -62,6 +62,14 @@ namespace FormatConversionTool
             }
         }
 
+        // 組の変更(チェック・テキスト)を設定に書き戻すように登録する
+        internal static void cppWatchPair(spconverter* p, string key, CheckBox chk, TextBox txt)
+        {
+            EventHandler changed = (sender, e) => cppSetPair(p, key, chk, txt);
+            chk.CheckedChanged += changed;
+            txt.TextChanged += changed;
+        }
+
         /// <summary>Records the image generation type (or polar region) of the product in p.</summary>
         internal static void cppGenerateTiffImage(spconverter* p, SettingType type, TiffGenType genType)
         {

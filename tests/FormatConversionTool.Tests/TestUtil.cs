@@ -13,6 +13,18 @@ namespace FormatConversionTool.Tests
             return Module1.ewr((spconverter*)Module1.@new(356u), &empty);
         }
 
+        /// <summary>Stores a check box / text box pair's setting as the dialog does.</summary>
+        internal static void StorePair(spconverter* p, string key, bool on, string text)
+        {
+            SpcvtApi.cppSetPair(p, key, new CheckBox { Checked = on }, new TextBox { Text = text });
+        }
+
+        internal static string PairText(spconverter* p, string key)
+        {
+            optSet_t* s = SpcvtApi.cppGetSetting(p, key);
+            return s == null ? null : (s->on != 0 ? "on:" : "off:") + Module1.KeyText(&s->text);
+        }
+
         internal static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true)[0];
