@@ -172,5 +172,83 @@ namespace FormatConversionTool
 			table_layout.TabIndex = 8;
 			return table_layout;
 		}
+
+		/// <summary>
+		/// The target table: a check box and text box pair for each variable of the product, three
+		/// pairs a row. Each pair shows the converter's setting and writes its changes back.
+		/// </summary>
+		unsafe TableLayoutPanel contentsLayout(SettingType type)
+		{
+			const int max_col = 3;
+			string[] variables = ProductVariables.Table[type];
+			var table_layout = new TableLayoutPanel();
+			table_layout.SuspendLayout();
+			controls.Add(table_layout);
+			table_layout.ColumnCount = max_col * 2;
+			for (int col = 0; col < max_col; col++)
+			{
+				table_layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 124F));
+				table_layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 115F));
+			}
+			table_layout.Dock = DockStyle.Fill;
+			table_layout.Margin = new Padding(2);
+			table_layout.Name = this.prefix + "tableLayoutPanel" + (++this.idcnt);
+			table_layout.RowCount = (variables.Length + max_col - 1) / max_col;
+			for (int i = 0; i < variables.Length; i++)
+			{
+				var setting = new SgliSetting();
+				setting.type = type;
+				setting.variable = variables[i];
+				setting.checkBox = this.checkBox(variables[i]);
+				setting.textBox = this.textBox(variables[i]);
+				checkBoxMap[setting.checkBox.Name] = setting;
+				textBoxMap[setting.textBox.Name] = setting;
+				SpcvtApi.cppShowPair(this.ConverterPointer, setting.Key, setting.checkBox, setting.textBox);
+				setting.checkBox.CheckedChanged += new EventHandler(this.box_OnChanged);
+				setting.textBox.TextChanged += new EventHandler(this.box_OnChanged);
+				table_layout.Controls.Add(setting.checkBox, i % max_col * 2, i / max_col);
+				table_layout.Controls.Add(setting.textBox, i % max_col * 2 + 1, i / max_col);
+			}
+			for (int row = 0; row < table_layout.RowCount; row++)
+			{
+				table_layout.RowStyles.Add(new RowStyle(SizeType.Absolute, 21F));
+			}
+			table_layout.TabIndex = 5;
+			return table_layout;
+		}
+
+		// 生成した組の変更を変換器に書き戻す
+		unsafe void box_OnChanged(object sender, EventArgs e)
+		{
+			SgliSetting setting;
+			string name = ((Control)sender).Name;
+			if (checkBoxMap.TryGetValue(name, out setting) || textBoxMap.TryGetValue(name, out setting))
+			{
+				SpcvtApi.cppSetPair(this.ConverterPointer, setting.Key, setting.checkBox, setting.textBox);
+			}
+		}
+
+		CheckBox checkBox(string text)
+		{
+			var checkbox = new CheckBox();
+			checkbox.AutoSize = true;
+			checkbox.Font = new Font("MS UI Gothic", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+			checkbox.Margin = new Padding(2);
+			checkbox.Name = this.prefix + "checkBox" + (++this.idcnt);
+			checkbox.Text = text;
+			checkbox.UseVisualStyleBackColor = true;
+			return checkbox;
+		}
+
+		TextBox textBox(string text)
+		{
+			var textbox = new TextBox();
+			textbox.Dock = DockStyle.Fill;
+			textbox.Font = new Font("MS UI Gothic", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+			textbox.Margin = new Padding(2);
+			textbox.Name = this.prefix + "textBox" + (++this.idcnt);
+			textbox.Text = text;
+			return textbox;
+		}
 	}
 }

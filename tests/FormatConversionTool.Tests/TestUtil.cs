@@ -30,6 +30,25 @@ namespace FormatConversionTool.Tests
             return (T)root.Controls.Find(name, true)[0];
         }
 
+        /// <summary>Runs act on the next colour bar dialog once it is open (it is modal).</summary>
+        internal static void OnColorbarDialog(Action<Form> act)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is ColorbarSettingForm && f.Visible)
+                    {
+                        timer.Stop();
+                        act(f);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
         /// <summary>Shows a modal dialog and runs act once it is on screen.</summary>
         internal static DialogResult Drive(Form form, Func<DialogResult> show, Action act)
         {
