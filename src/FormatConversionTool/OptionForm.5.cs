@@ -345,10 +345,10 @@ namespace FormatConversionTool {
 
         protected override void Dispose(bool disposing) {
             if (disposing) {
-                // DestroyComponents runs inside try, so base.Dispose(true) still runs if it
+                // DisposeComponents runs inside try, so base.Dispose(true) still runs if it
                 // throws.
                 try {
-                    DestroyComponents();
+                    DisposeComponents();
                 } finally {
                     base.Dispose(true);
                 }

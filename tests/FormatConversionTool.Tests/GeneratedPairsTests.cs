@@ -90,7 +90,7 @@ namespace FormatConversionTool.Tests
             spconverter* p = TestUtil.NewConverter();
             var group = new GPMOptsGroupBox(p, p, "DPR V7 Daily", SettingType.SET_COLORBAR_DPRV7_DAILY, 2, 10);
             var form = Host(group);
-            TestUtil.OnColorbarDialog(dialog =>
+            TestUtil.OnForm<ColorbarSettingForm>(dialog =>
             {
                 TestUtil.Find<TextBox>(dialog, "txt_min").Text = "0.5";
                 TestUtil.Find<TextBox>(dialog, "txt_max").Text = "20";

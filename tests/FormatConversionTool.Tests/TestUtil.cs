@@ -30,18 +30,18 @@ namespace FormatConversionTool.Tests
             return (T)root.Controls.Find(name, true)[0];
         }
 
-        /// <summary>Runs act on the next colour bar dialog once it is open (it is modal).</summary>
-        internal static void OnColorbarDialog(Action<Form> act)
+        /// <summary>Runs act on the next open form of type T once it is on screen (it may be modal).</summary>
+        internal static void OnForm<T>(Action<T> act) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f is ColorbarSettingForm && f.Visible)
+                    if (f is T form && f.Visible)
                     {
                         timer.Stop();
-                        act(f);
+                        act(form);
                         return;
                     }
                 }
