@@ -317,7 +317,7 @@ namespace FormatConversionTool
 			this.tableLayoutPanel23.Controls.Add(this.label75, 0, 1);
 			this.tableLayoutPanel23.Controls.Add(this.label76, 0, 2);
 			this.tableLayoutPanel23.Controls.Add(this.label77, 0, 0);
-			this.tableLayoutPanel23.Controls.Add(this.tableLayoutPanel24, 3, 2);
+			this.tableLayoutPanel23.Controls.Add(this.tableLayoutPanel24, 1, 2);
 			this.tableLayoutPanel23.Controls.Add(this.panel10, 1, 0);
 			this.tableLayoutPanel23.Controls.Add(this.tableLayoutPanel46, 1, 1);
 			this.tableLayoutPanel23.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));

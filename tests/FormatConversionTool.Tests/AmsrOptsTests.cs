@@ -46,6 +46,8 @@ namespace FormatConversionTool.Tests
             cbx.SelectedIndex = 2;
             Assert.Equal(TiffGenType.ANL, SpcvtApi.cppGetTiffGenType(p, SettingType.L3BT_AMSRE_GeoTIFF, TiffGenType.NONE));
             TestUtil.Find<RadioButton>(tab, "rbtn_L3BT_lonlat").Checked = true;
+            var gd = TestUtil.Find<ComboBox>(tab, "cbx_L3GD_polar");
+            Assert.True(gd.Parent.Width >= gd.Right, "the L3GD region choice lies inside its panel");
             form.Close();
             Assert.Equal(TiffGenType.NONE, SpcvtApi.cppGetTiffGenType(p, SettingType.L3BT_AMSRE_GeoTIFF, TiffGenType.ANL));
         }
