@@ -236,15 +236,7 @@ internal unsafe partial class Module1
     internal static void TidyPointerHolder(std.PointerHolder* holder)
     {
         byte* head = (byte*)*(int*)holder;
-        byte* node = (byte*)*(int*)(head + 4);
-        while (*(sbyte*)(node + 13) == 0)
-        {
-            TidyPointerNodes((byte*)*(int*)(node + 8));
-            byte* left = (byte*)*(int*)node;
-            DestroyKeyValue((std.KeyValue*)(node + 16));
-            delete(node, 44u);
-            node = left;
-        }
+        TidyPointerNodes((byte*)*(int*)(head + 4));
         *(int*)head = (int)head;
         *(int*)(head + 4) = (int)head;
         *(int*)(head + 8) = (int)head;
@@ -285,6 +277,16 @@ internal unsafe partial class Module1
             Deallocate(first, (uint)(End(v) - first));
             SetVector(v, null, null, null);
         }
+    }
+
+    /// <summary>_Tidy of a vector of 12-byte vectors of 4-byte elements.</summary>
+    private static void TidyVectors(void* v)
+    {
+        for (byte* p = First(v); p != Last(v); p += 12)
+        {
+            TidyVector(p);
+        }
+        TidyVector(v);
     }
 
     /// <summary>The alloc rule for a vector whose element has no allocator of its own.</summary>
@@ -383,16 +385,7 @@ internal unsafe partial class Module1
             ThrowVectorTooLong();
         }
         uint cap = CalcBlockGrowth(self, n);
-        byte* first = First(self);
-        if (first != null)
-        {
-            for (std.MemoryBlock* p = (std.MemoryBlock*)first; p != (std.MemoryBlock*)Last(self); ++p)
-            {
-                eed(p);
-            }
-            Deallocate(first, (uint)(End(self) - first));
-            SetVector(self, null, null, null);
-        }
+        TidyVectors(self);
         ReserveRecords(self, cap);
     }
 
@@ -493,16 +486,7 @@ internal unsafe partial class Module1
 
     internal static void TidyRecordMap(std.RecordMapBase* self)
     {
-        byte* first = First(self);
-        if (first != null)
-        {
-            for (std.RecordNode* p = (std.RecordNode*)first; p != (std.RecordNode*)Last(self); ++p)
-            {
-                gmw(p);
-            }
-            Deallocate(first, (uint)(End(self) - first));
-            SetVector(self, null, null, null);
-        }
+        TidyVectors(self);
     }
 
     internal static spout.XVal_t* gtp(spout.XVal_t* dest, uint n, std.XValAllocator* al)

@@ -25,17 +25,9 @@ namespace FormatConversionTool.Tests
 
         static CheckBox CheckBoxOf(Control root, string text)
         {
-            return All(root).OfType<CheckBox>().Single(c => c.Text == text);
+            return TestUtil.Descendants(root).OfType<CheckBox>().Single(c => c.Text == text);
         }
 
-        static System.Collections.Generic.IEnumerable<Control> All(Control root)
-        {
-            foreach (Control c in root.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
-        }
 
         [Fact]
         public void GcomCTabShowsOneGroupAProductWithItsVariables()
@@ -46,7 +38,7 @@ namespace FormatConversionTool.Tests
             Assert.Equal(10, groups.Count);
             var pol = groups.Single(g => g.Text == "GCOM-C L1B POL");
             Assert.Equal(new[] { "Lt_P1_0", "Lt_P1_m60", "Lt_P1_p60", "Lt_P2_0", "Lt_P2_m60", "Lt_P2_p60" },
-                All(pol).OfType<CheckBox>().Select(c => c.Text).ToArray());
+                TestUtil.Descendants(pol).OfType<CheckBox>().Select(c => c.Text).ToArray());
             var sst = groups.Single(g => g.Text == "GCOM-C L2 SST");
             Assert.True(sst.Top > pol.Bottom);
         }
@@ -59,10 +51,10 @@ namespace FormatConversionTool.Tests
             var tab = new SgliOpts(p);
             var form = Host(tab);
             Assert.True(CheckBoxOf(tab, "TSM").Checked);
-            Assert.Contains(All(tab).OfType<TextBox>(), t => t.Text == "tsm_out");
+            Assert.Contains(TestUtil.Descendants(tab).OfType<TextBox>(), t => t.Text == "tsm_out");
             var vn05 = CheckBoxOf(tab, "Lt_VN05");
             vn05.Checked = true;
-            var vn05Text = All(tab).OfType<TextBox>().Single(t => t.Text == "Lt_VN05");
+            var vn05Text = TestUtil.Descendants(tab).OfType<TextBox>().Single(t => t.Text == "Lt_VN05");
             vn05Text.Text = "vnr_05";
             form.Close();
             Assert.Equal("on:vnr_05", TestUtil.PairText(p, "SGLI_L1B_VNR_Lt_VN05"));
@@ -76,7 +68,7 @@ namespace FormatConversionTool.Tests
             var group = new GPMOptsGroupBox(p, p, "DPR V7 Monthly", SettingType.SET_COLORBAR_DPRV7_MONTHLY, 3, 10);
             var form = Host(group);
             Assert.Equal("DPR V7 Monthly", group.Text);
-            Assert.Equal(12, All(group).OfType<CheckBox>().Count());
+            Assert.Equal(12, TestUtil.Descendants(group).OfType<CheckBox>().Count());
             Assert.True(TestUtil.Find<CheckBox>(group, "SET_COLORBAR_DPRV7_MONTHLY_HS_KA_CON_chk").Checked);
             Assert.Equal("kacon", TestUtil.Find<TextBox>(group, "SET_COLORBAR_DPRV7_MONTHLY_HS_KA_CON_txt").Text);
             TestUtil.Find<TextBox>(group, "SET_COLORBAR_DPRV7_MONTHLY_FS_DPR_ALL_txt").Text = "dpr_all";

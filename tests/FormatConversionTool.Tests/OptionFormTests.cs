@@ -48,7 +48,7 @@ namespace FormatConversionTool.Tests
             TestUtil.Find<CheckBox>(Tab(form, "tabAMSR"), "chk_L3BT_V").Checked = true;
             TestUtil.Find<TextBox>(Tab(form, "tabAMSR"), "txt_L3BT_V").Text = "aqua_btv";
             var lst = ((TabPage)Tab(form, "tabGCOMC")).Controls.OfType<GroupBox>().Single(g => g.Text == "GCOM-C L2 LST");
-            var lstBox = Descendants(lst).OfType<CheckBox>().Single();
+            var lstBox = TestUtil.Descendants(lst).OfType<CheckBox>().Single();
             lstBox.Checked = true;
             TestUtil.Find<CheckBox>(Tab(form, "tabJASMES"), "chk_G_chla").Checked = true;
             TestUtil.Find<TextBox>(Tab(form, "tabJASMES"), "txt_G_chla").Text = "chla";
@@ -57,14 +57,6 @@ namespace FormatConversionTool.Tests
             Colorbar(form, "tabJASMES", "btn_cb_JASMES_Gobi", "0.25", "4");
         }
 
-        static System.Collections.Generic.IEnumerable<Control> Descendants(Control root)
-        {
-            foreach (Control c in root.Controls)
-            {
-                yield return c;
-                foreach (Control d in Descendants(c)) yield return d;
-            }
-        }
 
         [Fact]
         public void SavedSettingsOfEveryTabAreThereAtTheNextStart()
@@ -86,7 +78,7 @@ namespace FormatConversionTool.Tests
                 Assert.Equal("aqua_btv", TestUtil.Find<TextBox>(Tab(form, "tabAMSR"), "txt_L3BT_V").Text);
                 Assert.Equal("", TestUtil.Find<TextBox>(Tab(form, "tabGCOMW"), "txt_L3BT_V").Text);
                 var lst = ((TabPage)Tab(form, "tabGCOMC")).Controls.OfType<GroupBox>().Single(g => g.Text == "GCOM-C L2 LST");
-                Assert.True(Descendants(lst).OfType<CheckBox>().Single().Checked);
+                Assert.True(TestUtil.Descendants(lst).OfType<CheckBox>().Single().Checked);
                 Assert.Equal("chla", TestUtil.Find<TextBox>(Tab(form, "tabJASMES"), "txt_G_chla").Text);
                 Assert.True(TestUtil.Find<RadioButton>(Tab(form, "tabGCOMW"), "rbtn_L3GD_polar").Checked);
                 Assert.True(TestUtil.Find<ComboBox>(Tab(form, "tabGCOMW"), "cbx_L3GD_polar").Enabled);

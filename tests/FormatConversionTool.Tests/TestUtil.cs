@@ -25,6 +25,15 @@ namespace FormatConversionTool.Tests
             return s == null ? null : (s->on != 0 ? "on:" : "off:") + Module1.KeyText(&s->text);
         }
 
+        internal static System.Collections.Generic.IEnumerable<Control> Descendants(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c)) yield return d;
+            }
+        }
+
         internal static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true)[0];
