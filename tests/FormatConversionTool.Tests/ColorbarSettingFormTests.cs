@@ -25,7 +25,7 @@ namespace FormatConversionTool.Tests
             Store(p, SettingType.SET_COLORBAR_GCOMW_L3BT, 150f, 300f);
             var form = new ColorbarSettingForm(p, p);
             string shownMin = null, shownMax = null;
-            var result = TestUtil.Drive(form, () => form.ShowDialog(SettingType.SET_COLORBAR_GCOMW_L3BT), () =>
+            var result = TestUtil.Drive(() => form.ShowDialog(SettingType.SET_COLORBAR_GCOMW_L3BT), () =>
             {
                 shownMin = TestUtil.Find<TextBox>(form, "txt_min").Text;
                 shownMax = TestUtil.Find<TextBox>(form, "txt_max").Text;
@@ -44,7 +44,7 @@ namespace FormatConversionTool.Tests
         {
             spconverter* p = TestUtil.NewConverter();
             var form = new ColorbarSettingForm(p, p);
-            var result = TestUtil.Drive(form, () => form.ShowDialog(SettingType.SET_COLORBAR_JASMES_GOBI), () =>
+            var result = TestUtil.Drive(() => form.ShowDialog(SettingType.SET_COLORBAR_JASMES_GOBI), () =>
             {
                 TestUtil.Find<TextBox>(form, "txt_min").Text = "1";
                 TestUtil.Find<TextBox>(form, "txt_max").Text = "2";
@@ -63,7 +63,7 @@ namespace FormatConversionTool.Tests
             Store(p, SettingType.SET_COLORBAR_DPR_DAILY, 0f, 50f);
             var form = new ColorbarSettingForm(p, p);
             string message = null;
-            TestUtil.Drive(form, () => form.ShowDialog(SettingType.SET_COLORBAR_DPR_DAILY), () =>
+            TestUtil.Drive(() => form.ShowDialog(SettingType.SET_COLORBAR_DPR_DAILY), () =>
             {
                 TestUtil.Find<TextBox>(form, "txt_min").Text = min;
                 TestUtil.Find<TextBox>(form, "txt_max").Text = max;

@@ -89,6 +89,7 @@ namespace FormatConversionTool.Tests
                 TestUtil.Find<Button>(dialog, "btnOK").PerformClick();
             });
             TestUtil.Find<Button>(group, "btn_cb_DPRv7").PerformClick();
+            TestUtil.ThrowFailure();
             form.Close();
             optSet_t* s = SpcvtApi.cppGetSetting(p, "SET_COLORBAR_DPRV7_DAILY");
             Assert.Equal(20f, s->max);

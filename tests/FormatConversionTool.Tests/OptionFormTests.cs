@@ -14,6 +14,7 @@ namespace FormatConversionTool.Tests
         {
             TestUtil.OnForm(act);
             Program.Main(new[] { prm });
+            TestUtil.ThrowFailure();
         }
 
         static Control Tab(Form form, string name)
@@ -56,7 +57,6 @@ namespace FormatConversionTool.Tests
             TestUtil.Find<ComboBox>(Tab(form, "tabGCOMW"), "cbx_L3GD_polar").SelectedIndex = 2;
             Colorbar(form, "tabJASMES", "btn_cb_JASMES_Gobi", "0.25", "4");
         }
-
 
         [Fact]
         public void SavedSettingsOfEveryTabAreThereAtTheNextStart()

@@ -39,6 +39,19 @@ namespace FormatConversionTool.Tests
             return (T)root.Controls.Find(name, true)[0];
         }
 
+        static Exception failure;
+
+        /// <summary>Rethrows what failed inside a form run by OnForm.</summary>
+        internal static void ThrowFailure()
+        {
+            Exception ex = failure;
+            failure = null;
+            if (ex != null)
+            {
+                throw new Exception("inside the form: " + ex.Message, ex);
+            }
+        }
+
         /// <summary>Runs act on the next open form of type T once it is on screen (it may be modal).</summary>
         internal static void OnForm<T>(Action<T> act) where T : Form
         {
@@ -50,7 +63,17 @@ namespace FormatConversionTool.Tests
                     if (f is T form && f.Visible)
                     {
                         timer.Stop();
-                        act(form);
+                        try
+                        {
+                            act(form);
+                        }
+                        catch (Exception ex)
+                        {
+                            // A failed check closes the form, so that the modal loop returns and
+                            // the test can report it.
+                            failure = ex;
+                            form.Close();
+                        }
                         return;
                     }
                 }
@@ -59,10 +82,12 @@ namespace FormatConversionTool.Tests
         }
 
         /// <summary>Shows a modal dialog and runs act once it is on screen.</summary>
-        internal static DialogResult Drive(Form form, Func<DialogResult> show, Action act)
+        internal static DialogResult Drive(Func<DialogResult> show, Action act)
         {
-            form.Shown += (s, e) => act();
-            return show();
+            OnForm<Form>(f => act());
+            DialogResult result = show();
+            ThrowFailure();
+            return result;
         }
     }
 }
