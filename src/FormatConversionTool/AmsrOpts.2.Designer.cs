@@ -665,7 +665,7 @@ namespace FormatConversionTool
 			this.tableLayoutPanel46.ColumnCount = 2;
 			this.tableLayoutPanel46.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 57.06052F));
 			this.tableLayoutPanel46.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 42.93948F));
-			this.tableLayoutPanel46.Controls.Add(this.btn_cb_L3GD, 0, 0);
+			this.tableLayoutPanel46.Controls.Add(this.btn_cb_L3GD, 1, 0);
 			this.tableLayoutPanel46.Controls.Add(this.label41, 0, 0);
 			this.tableLayoutPanel46.Location = new System.Drawing.Point(134, 25);
 			this.tableLayoutPanel46.Name = "tableLayoutPanel46";

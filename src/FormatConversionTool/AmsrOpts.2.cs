@@ -317,7 +317,7 @@ namespace FormatConversionTool
             tableLayoutPanel45.ColumnCount = 2;
             tableLayoutPanel45.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 59.63855F));
             tableLayoutPanel45.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 40.36145F));
-            tableLayoutPanel45.Controls.Add(btn_cb_L3BT, 0, 0);
+            tableLayoutPanel45.Controls.Add(btn_cb_L3BT, 1, 0);
             tableLayoutPanel45.Controls.Add(label38, 0, 0);
             tableLayoutPanel45.Location = new System.Drawing.Point(134, 25);
             tableLayoutPanel45.Name = "tableLayoutPanel45";

@@ -60,7 +60,10 @@ namespace FormatConversionTool
 		{
 			// The dialog is modal and receives this box's setting type, so it edits the colour bar
 			// for this product only.
-			new ColorbarSettingForm(this.org_SPCVT, this.p_SPCVT).ShowDialog(this.type);
+			using (ColorbarSettingForm cbForm = new ColorbarSettingForm(this.org_SPCVT, this.p_SPCVT))
+			{
+				cbForm.ShowDialog(this.type);
+			}
 		}
 
 		private Label label(string text)

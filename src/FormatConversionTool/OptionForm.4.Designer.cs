@@ -450,7 +450,7 @@ namespace FormatConversionTool
             this.tableLayoutPanel48.ColumnCount = 2;
             this.tableLayoutPanel48.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 52.05882F));
             this.tableLayoutPanel48.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 47.94118F));
-            this.tableLayoutPanel48.Controls.Add(this.btn_cb_JASMES_Japan, 0, 0);
+            this.tableLayoutPanel48.Controls.Add(this.btn_cb_JASMES_Japan, 1, 0);
             this.tableLayoutPanel48.Controls.Add(this.label42, 0, 0);
             this.tableLayoutPanel48.Location = new System.Drawing.Point(134, 25);
             this.tableLayoutPanel48.Name = "tableLayoutPanel48";

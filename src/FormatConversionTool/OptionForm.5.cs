@@ -325,6 +325,7 @@ namespace FormatConversionTool {
             } else if (name == "btn_cb_JASMES_Gobi") {
                 cbForm.ShowDialog(SettingType.SET_COLORBAR_JASMES_GOBI);
             }
+            cbForm.Dispose();
         }
 
         // 選択タブの変換画像(colorbar含め)を反映にしかしない
