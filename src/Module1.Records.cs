@@ -5,8 +5,9 @@ internal partial class Module1
 {
   /// <summary>
   /// Layout at _This is first, last and end-of-storage pointers, with 12-byte records between them.
-  /// Shrinking runs gmw on each dropped record before moving last back. Growing past capacity goes
-  /// to gss; growing within capacity fills the new tail with gtq.
+  /// Shrinking runs DestroyRecordNode on each dropped record before moving last back. Growing past
+  /// capacity goes to ResizeRecordNodesValueInit; growing within capacity fills the new tail with
+  /// ValueInitRecordNodes.
   /// </summary>
   internal unsafe static void
   ResizeRecords (std.RecordMapBase *_This, uint _Newsize, std._Value_init_tag *_Val)
@@ -24,7 +25,7 @@ internal partial class Module1
           {
             do
               {
-                gmw (_Next);
+                DestroyRecordNode (_Next);
                 _Next = (std.RecordNode *) ((nint) _Next + 12);
               }
             while (_Next != _First);
@@ -36,12 +37,12 @@ internal partial class Module1
       {
         // Capacity is measured from the end-of-storage pointer, not from last.
         if (_Newsize > (uint) ((*(int *) ((nint) _This + 8) - _Myfirst) / 12))
-          gss (_This, _Newsize, _Val);
+          ResizeRecordNodesValueInit (_This, _Newsize, _Val);
         else
           {
             var _Ptr = (std.RecordNode *) _Mylast;
             *(int *) ((nint) _This + 4) =
-              (int) gtq (_Ptr, _Newsize - _Oldsize, (std.RecordAllocator *) _This);
+              (int) ValueInitRecordNodes (_Ptr, _Newsize - _Oldsize, (std.RecordAllocator *) _This);
           }
       }
   }
@@ -101,7 +102,7 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Runs gmw on each 12-byte record in the range; an empty range does nothing.
+  /// Runs DestroyRecordNode on each 12-byte record in the range; an empty range does nothing.
   /// </summary>
   internal unsafe static void
   DestroyRange (std.RecordNode *_First, std.RecordNode *_Last, std.RecordAllocator *_Al)
@@ -110,7 +111,7 @@ internal partial class Module1
       {
         do
           {
-            gmw (_First);
+            DestroyRecordNode (_First);
             _First = (std.RecordNode *) ((nint) _First + 12);
           }
         while (_First != _Last);
@@ -125,7 +126,7 @@ internal partial class Module1
   internal unsafe static void
   FillBoolRange (std.BitVectorRef _First, std.BitVectorRef _Last, bool *_Val)
   {
-    gta (_First, _Last, _Val);
+    FillBits (_First, _Last, _Val);
   }
 
   internal unsafe static uint *ReturnUintPointer (uint *_Ptr) => _Ptr;
@@ -195,14 +196,14 @@ internal partial class Module1
     else if (_Newsize > _Oldsize0)
       {
         if (_Newsize > (uint) (*(int *) ((nint) _This + 8) - _Myfirst >> 2))
-          gte (_This, _Newsize, _Val);
+          ResizeUintsRealloc (_This, _Newsize, _Val);
         else
           {
             // The old last pointer becomes the start of the fill, so the new elements go right
             // after the existing ones.
             uint *_Ptr = (uint *) _Oldsize;
             *(int *) ((nint) _This + 4) =
-              (int) gtl (_Ptr, _Newsize - _Oldsize0, _Val, (std.UintAllocator *) _This);
+              (int) FillUints (_Ptr, _Newsize - _Oldsize0, _Val, (std.UintAllocator *) _This);
           }
       }
   }
@@ -222,7 +223,7 @@ internal partial class Module1
   {
     var _Pnode = (std.TreeNode *) (*(int *) _This);
     if (_Pnode != null)
-      gmw (_Pnode);
+      DestroyRecordNode (_Pnode);
   }
 
   internal unsafe static std.HeaderTriple *ResetHeaderFields (std.HeaderTriple *_This)
@@ -274,19 +275,19 @@ internal partial class Module1
   internal unsafe static uint MaxElementCount4 (std.ColorInterpVector *_This) => 1073741823u;
 
   /// <summary>
-  /// Counts above the limit go to cnh before any multiplication, so Count * 4 cannot wrap. Requests
-  /// of 4096 bytes or more go to ctn, smaller ones to new, and zero returns null without
-  /// allocating.
+  /// Counts above the limit go to ThrowBadArrayLength before any multiplication, so Count * 4
+  /// cannot wrap. Requests of 4096 bytes or more go to AllocateAligned, smaller ones to new, and
+  /// zero returns null without allocating.
   /// </summary>
   internal unsafe static GDALColorInterp *
   AllocateColorArray (std.ColorAllocator *_This, uint _Count)
   {
     if (_Count > 1073741823u)
-      cnh ();
+      ThrowBadArrayLength ();
     uint _Bytes = _Count * 4u;
     void *_Ptr;
     if (_Bytes >= 0x1000)
-      _Ptr = ctn (_Bytes);
+      _Ptr = AllocateAligned (_Bytes);
     else if (_Bytes != 0)
       _Ptr = @new (_Bytes);
     else
@@ -299,7 +300,7 @@ internal partial class Module1
   internal unsafe static uint *
   FillUintRange (std.BitVectorBase *_This, uint *_Dest, uint _Count, uint *_Val)
   {
-    return gtl (_Dest, _Count, _Val, (std.UintAllocator *) _This);
+    return FillUints (_Dest, _Count, _Val, (std.UintAllocator *) _This);
   }
 
   internal unsafe static std.akj *ResetPointerTriple (std.akj *_This)
@@ -332,30 +333,30 @@ internal partial class Module1
   internal unsafe static void
   CopyViewRange (std.ViewVector *_This, view_t *_First, view_t *_Last, view_t *_Dest)
   {
-    gtm (_First, _Last, _Dest, (std.ViewAllocator *) _This);
+    CopyViewsUninitialized (_First, _Last, _Dest, (std.ViewAllocator *) _This);
   }
 
   internal unsafe static view_t *
   CopyViewRangeEnd (std.ViewVector *_This, view_t *_First, view_t *_Last, view_t *_Dest)
   {
-    return gtm (_First, _Last, _Dest, (std.ViewAllocator *) _This);
+    return CopyViewsUninitialized (_First, _Last, _Dest, (std.ViewAllocator *) _This);
   }
 
   internal unsafe static uint MaxViewCount (std.ViewVector *_This) => 89478485u;
 
   /// <summary>
   /// Checked against the view limit first so Count * 48 stays within 32 bits. Then the same size
-  /// split as the other allocators: ctn from 4096 bytes, new below that, null for zero.
+  /// split as the other allocators: AllocateAligned from 4096 bytes, new below that, null for zero.
   /// </summary>
   internal unsafe static view_t *
   AllocateViewArray (std.ViewAllocator *_This, uint _Count)
   {
     if (_Count > 89478485u)
-      cnh ();
+      ThrowBadArrayLength ();
     uint _Bytes = _Count * 48u;
     void *_Ptr;
     if (_Bytes >= 0x1000)
-      _Ptr = ctn (_Bytes);
+      _Ptr = AllocateAligned (_Bytes);
     else if (_Bytes != 0)
       _Ptr = @new (_Bytes);
     else
@@ -379,13 +380,13 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Capacities above the 4-byte element limit go to grt before any allocation.
+  /// Capacities above the 4-byte element limit go to ThrowVectorTooLong before any allocation.
   /// </summary>
   internal unsafe static void
   ReserveXVal (std.RecordNode *_This, uint _Newcapacity)
   {
     if (_Newcapacity > 1073741823u)
-      grt ();
+      ThrowVectorTooLong ();
     ReallocateXVal (_This, _Newcapacity);
   }
 
@@ -393,30 +394,30 @@ internal partial class Module1
   UninitCopyXVal (std.RecordNode *_This, spout.XVal_t *_Dest, uint _Count,
                   std._Value_init_tag _Tag)
   {
-    return gtp (_Dest, _Count, (std.XValAllocator *) _This);
+    return ValueInitXVals (_Dest, _Count, (std.XValAllocator *) _This);
   }
 
   /// <summary>
-  /// At the node count limit, cuo is called before anything is inserted.
+  /// At the node count limit, ThrowTreeTooLong is called before anything is inserted.
   /// </summary>
   internal unsafe static void CheckSizeLimit (std.ChunkListHolder *_This)
   {
     if (82595524 == *(int *) ((nint) _This + 4))
-      cuo ();
+      ThrowTreeTooLong ();
   }
 
   /// <summary>
   /// Each tree node takes 52 bytes. The count is checked before multiplying, and the same 4096-byte
-  /// split between ctn and new applies; zero yields null.
+  /// split between AllocateAligned and new applies; zero yields null.
   /// </summary>
   internal unsafe static std.TreeNode *AllocateTreeNodes (std.ChunkListNode *_This, uint _Count)
   {
     if (_Count > 82595524u)
-      cnh ();
+      ThrowBadArrayLength ();
     uint _Bytes = _Count * 52u;
     void *_Ptr;
     if (_Bytes >= 0x1000)
-      _Ptr = ctn (_Bytes);
+      _Ptr = AllocateAligned (_Bytes);
     else if (_Bytes != 0)
       _Ptr = @new (_Bytes);
     else
@@ -441,13 +442,13 @@ internal partial class Module1
   UninitFillCopy (std.RecordMapBase *_This, std.RecordNode *_Dest, uint _Count,
                   std._Value_init_tag _Tag)
   {
-    return gtq (_Dest, _Count, (std.RecordAllocator *) _This);
+    return ValueInitRecordNodes (_Dest, _Count, (std.RecordAllocator *) _This);
   }
 
   internal unsafe static std.RecordNode *
   FillCopyRange (std.RecordMapBase *_This, std.RecordNode *_Dest, uint _Count, std.RecordNode *_Val)
   {
-    return gtr (_Dest, _Count, _Val, (std.RecordAllocator *) _This);
+    return FillRecordNodes (_Dest, _Count, _Val, (std.RecordAllocator *) _This);
   }
 
   internal unsafe static std.RecordAllocator *ReturnAjxPointer (std.RecordAllocator *_This) => _This;
@@ -491,7 +492,7 @@ internal partial class Module1
   CopyViewWithTag (std.ViewVector *_This, view_t *_First, view_t *_Last, view_t *_Dest,
                    std.AllocatorTag _Tag)
   {
-    gtm (_First, _Last, _Dest, (std.ViewAllocator *) _This);
+    CopyViewsUninitialized (_First, _Last, _Dest, (std.ViewAllocator *) _This);
   }
 
   internal unsafe static uint CountViewElements (std.ViewVector *_This)
@@ -536,11 +537,11 @@ internal partial class Module1
   AllocateXVal (std.XValAllocator *_This, uint _Count)
   {
     if (_Count > 1073741823u)
-      cnh ();
+      ThrowBadArrayLength ();
     uint _Bytes = _Count * 4u;
     void *_Ptr;
     if (_Bytes >= 0x1000)
-      _Ptr = ctn (_Bytes);
+      _Ptr = AllocateAligned (_Bytes);
     else if (_Bytes != 0)
       _Ptr = @new (_Bytes);
     else
@@ -600,7 +601,7 @@ internal partial class Module1
   internal unsafe static bool
   IsKeyBelowBound (std.ChunkListHolder *_This, std.TreeNode *_Bound, std.KeyValue *_Keyval) =>
     *(sbyte *) ((nint) _Bound + 13) == 0
-    && !(djj (_Keyval, (std.KeyValue *) ((nint) _Bound + 16)) < 0);
+    && !(CompareKeys (_Keyval, (std.KeyValue *) ((nint) _Bound + 16)) < 0);
 
   internal unsafe static std.TreePairHolder *
   MakePairFromNode (std.TreePairHolder *_This, std.TreeNode **_Val1, bool *_Val2)
@@ -620,7 +621,8 @@ internal partial class Module1
 
   /// <summary>
   /// Destroys a subtree. It recurses on the right child at offset 8, then walks left along offset 0
-  /// and frees each node with gvv. Walks stop at a node whose byte 13 is set, such as the head.
+  /// and frees each node with FreeTreeNode. Walks stop at a node whose byte 13 is set, such as the
+  /// head.
   /// </summary>
   internal unsafe static void
   DestroyTreeNodes (std.ChainHeader *_This, std.ChunkListNode *_Al, std.TreeNode *_Rootnode)
@@ -631,7 +633,7 @@ internal partial class Module1
           DestroyTreeNodes (_This, _Al, (std.TreeNode *) *(int *) ((nint) _Rootnode + 8));
           std.TreeNode *_Pnode = _Rootnode;
           _Rootnode = (std.TreeNode *) *(int *) _Rootnode;
-          gvv (_Al, _Pnode);
+          FreeTreeNode (_Al, _Pnode);
         }
       while (*(sbyte *) ((nint) _Rootnode + 13) == 0);
   }
@@ -648,8 +650,8 @@ internal partial class Module1
 
   /// <summary>
   /// Assigns a range of 12-byte blocks. When more fit than there are live elements, it overwrites
-  /// the live prefix with ezd and builds the rest after last with gwr. Otherwise it overwrites
-  /// Count elements and then runs eed on the surplus tail.
+  /// the live prefix with AssignBlock and builds the rest after last with CopyBlocksUninitialized.
+  /// Otherwise it overwrites Count elements and then runs DestroyBlock on the surplus tail.
   /// </summary>
   internal unsafe static void
   AssignRangeWithTag (std.BlockListBase *_This, std.MemoryBlock *_First, std.MemoryBlock *_Last,
@@ -663,9 +665,10 @@ internal partial class Module1
       {
         if (_Count > (uint) ((*(int *) ((nint) _This + 8) - _Myfirst) / 12))
           {
-            // After gun reallocates, nothing is live in the new storage. Setting Avail to zero
-            // makes every source element go through gwr instead of being assigned.
-            gun (_This, _Count);
+            // After ClearAndReserveBlocks reallocates, nothing is live in the new storage. Setting
+            // Avail to zero makes every source element go through CopyBlocksUninitialized instead
+            // of being assigned.
+            ClearAndReserveBlocks (_This, _Count);
             _Avail = 0;
           }
 
@@ -676,18 +679,18 @@ internal partial class Module1
           {
             do
               {
-                ezd (_Next0, _First);
+                AssignBlock (_Next0, _First);
                 _Next0 = (std.MemoryBlock *) ((nint) _Next0 + 12);
                 _First = (std.MemoryBlock *) ((nint) _First + 12);
               }
             while (_First != _Ptr0);
           }
 
-        // This reads last again after a possible reallocation by gun, so the tail is built at the
-        // current end.
+        // This reads last again after a possible reallocation by ClearAndReserveBlocks, so the tail
+        // is built at the current end.
         var _Newlast = (std.MemoryBlock *) *(int *) ((nint) _This + 4);
         *(int *) ((nint) _This + 4) =
-          (int) gwr (_Ptr0, _Last, _Newlast, (std.BlockAllocatorRef *) _This);
+          (int) CopyBlocksUninitialized (_Ptr0, _Last, _Newlast, (std.BlockAllocatorRef *) _This);
       }
 
     else
@@ -700,7 +703,7 @@ internal partial class Module1
           {
             do
               {
-                ezd (_Next1, _First1);
+                AssignBlock (_Next1, _First1);
                 _Next1 = (std.MemoryBlock *) ((nint) _Next1 + 12);
                 _First1 = (std.MemoryBlock *) ((nint) _First1 + 12);
               }
@@ -715,7 +718,7 @@ internal partial class Module1
           {
             do
               {
-                eed (_Next2);
+                DestroyBlock (_Next2);
                 _Next2 = (std.MemoryBlock *) ((nint) _Next2 + 12);
               }
             while (_Next2 != _First2);
@@ -732,7 +735,7 @@ internal partial class Module1
   internal unsafe static void
   DestroyBlock (std.RecordAllocator *_Al, std.RecordNode *_Ptr)
   {
-    gmw (_Ptr);
+    DestroyRecordNode (_Ptr);
   }
 
   internal unsafe static void SwapRangeNoop (std.BitVectorRef *_First, std.BitVectorRef *_Last)
@@ -783,17 +786,17 @@ internal partial class Module1
   internal static uint ComputeViewBytes (uint _Count)
   {
     if (_Count > 89478485u)
-      cnh ();
+      ThrowBadArrayLength ();
     return _Count * 48u;
   }
 
   /// <summary>
-  /// Always runs gmw. Memory is freed only when bit 0 of Flags is set, and the pointer is returned
-  /// either way.
+  /// Always runs DestroyRecordNode. Memory is freed only when bit 0 of Flags is set, and the
+  /// pointer is returned either way.
   /// </summary>
   internal unsafe static void *ReleaseAndFree (std.RecordNode *_This, uint _Flags)
   {
-    gmw (_This);
+    DestroyRecordNode (_This);
     if ((_Flags & 1u) != 0)
       delete ((void *) _This, 12u);
     return (void *) _This;
@@ -808,8 +811,8 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Runs gmw over every record from the start pointer up to the current position at offset 4; an
-  /// empty range does nothing.
+  /// Runs DestroyRecordNode over every record from the start pointer up to the current position at
+  /// offset 4; an empty range does nothing.
   /// </summary>
   internal unsafe static void DestroyAllElements (std.RecordIteratorHolder *_This)
   {
@@ -820,7 +823,7 @@ internal partial class Module1
       {
         do
           {
-            gmw (_Next);
+            DestroyRecordNode (_Next);
             _Next = (std.RecordNode *) ((nint) _Next + 12);
           }
         while (_Next != _Last);
@@ -1002,24 +1005,24 @@ internal partial class Module1
   CopyAjkRange (std.RecordMapBase *_This, std.RecordNode *_First, std.RecordNode *_Last,
                 std.RecordNode *_Dest)
   {
-    gwk (_First, _Last, _Dest, (std.RecordAllocator *) _This);
+    MoveRecordNodesUninitialized (_First, _Last, _Dest, (std.RecordAllocator *) _This);
   }
 
   internal unsafe static uint MaxCountAjn (std.RecordMapBase *_This) => 357913941u;
 
   /// <summary>
-  /// 12-byte records: the limit check comes before Count * 12, then ctn for 4096 bytes and up, new
-  /// below that, and null for zero.
+  /// 12-byte records: the limit check comes before Count * 12, then AllocateAligned for 4096 bytes
+  /// and up, new below that, and null for zero.
   /// </summary>
   internal unsafe static std.RecordNode *
   AllocateRecords (std.RecordAllocator *_This, uint _Count)
   {
     if (_Count > 357913941u)
-      cnh ();
+      ThrowBadArrayLength ();
     uint _Bytes = _Count * 12u;
     void *_Ptr;
     if (_Bytes >= 0x1000)
-      _Ptr = ctn (_Bytes);
+      _Ptr = AllocateAligned (_Bytes);
     else if (_Bytes != 0)
       _Ptr = @new (_Bytes);
     else
@@ -1098,7 +1101,7 @@ internal partial class Module1
   CopyRecordsWithTag (std.RecordMapBase *_This, std.RecordNode *_First, std.RecordNode *_Last,
                       std.RecordNode *_Dest, std.AllocatorTag _Tag)
   {
-    gwk (_First, _Last, _Dest, (std.RecordAllocator *) _This);
+    MoveRecordNodesUninitialized (_First, _Last, _Dest, (std.RecordAllocator *) _This);
   }
 
   internal unsafe static uint CountRecords12 (std.RecordMapBase *_This) =>
@@ -1165,7 +1168,7 @@ internal partial class Module1
       {
         do
           {
-            ezd (_Dest, _First);
+            AssignBlock (_Dest, _First);
             _Dest = (std.MemoryBlock *) ((nint) _Dest + 12);
             _First = (std.MemoryBlock *) ((nint) _First + 12);
           }
@@ -1179,7 +1182,7 @@ internal partial class Module1
   CopyWjRangeWithAllocator (std.BlockListBase *_This, std.MemoryBlock *_First,
                             std.MemoryBlock *_Last, std.MemoryBlock *_Dest)
   {
-    var _Res = gwr (_First, _Last, _Dest, (std.BlockAllocatorRef *) _This);
+    var _Res = CopyBlocksUninitialized (_First, _Last, _Dest, (std.BlockAllocatorRef *) _This);
     return _Res;
   }
 
@@ -1223,7 +1226,7 @@ internal partial class Module1
   internal unsafe static void
   AppendRecord (std.RecordIteratorHolder *_This, std.RecordNode *_Val)
   {
-    glt ((std.RecordNode *) *(int *) ((nint) _This + 4), _Val);
+    CopyRecordNode ((std.RecordNode *) *(int *) ((nint) _This + 4), _Val);
     *(int *) ((nint) _This + 4) += 12;
   }
 

@@ -43,12 +43,12 @@ internal unsafe partial class Module1
     /// Aligned allocation of 4096 bytes or more: 35 spare bytes, the block aligned to 32, the raw
     /// pointer kept just below it for Deallocate.
     /// </summary>
-    internal static void* ctn(uint bytes)
+    internal static void* AllocateAligned(uint bytes)
     {
         uint total = bytes + 35u;
         if (total <= bytes)
         {
-            cnh();
+            ThrowBadArrayLength();
         }
         byte* raw = (byte*)@new(total);
         byte* p = (byte*)(((nint)raw + 35) & ~(nint)31);
@@ -56,17 +56,8 @@ internal unsafe partial class Module1
         return p;
     }
 
-    internal static void* AllocateAligned(uint bytes)
-    {
-        return ctn(bytes);
-    }
-
-    internal static void* AllocateAlignedBlock(uint bytes)
-    {
-        return ctn(bytes);
-    }
-
-    /// <summary>Frees what the allocation rule gave: blocks of 4096 bytes or more came from ctn.</summary>
+    /// <summary>Frees what the allocation rule gave: blocks of 4096 bytes or more came from
+    /// AllocateAligned.</summary>
     internal static void Deallocate(void* p, uint bytes)
     {
         if (bytes >= 4096)
@@ -100,19 +91,9 @@ internal unsafe partial class Module1
 
     // ---- errors ----
 
-    internal static void cnh()
-    {
-        throw new OutOfMemoryException("bad array new length");
-    }
-
     internal static void ThrowBadArrayLength()
     {
-        cnh();
-    }
-
-    internal static void ThrowLengthError()
-    {
-        cnh();
+        throw new OutOfMemoryException("bad array new length");
     }
 
     internal static void ThrowTreeTooLong()
@@ -120,22 +101,12 @@ internal unsafe partial class Module1
         throw new InvalidOperationException("map/set too long");
     }
 
-    internal static void cuo()
-    {
-        ThrowTreeTooLong();
-    }
-
     internal static void ThrowVectorTooLong()
     {
         throw new InvalidOperationException("vector too long");
     }
 
-    internal static void grt()
-    {
-        ThrowVectorTooLong();
-    }
-
-    internal static void eob()
+    internal static void ThrowInvalidSubscript()
     {
         throw new ArgumentOutOfRangeException(null, "invalid vector subscript");
     }
@@ -172,54 +143,39 @@ internal unsafe partial class Module1
     internal static void EraseHead(std.TreeScaffoldG* self, std.TreeValueG* al) { EraseTree(self); }
     internal static void EraseHead(std.TreeScaffoldH* self, std.TreeValueH* al) { EraseTree(self); }
 
-    internal static int djj(std.KeyValue* l, std.KeyValue* r)
-    {
-        return CompareKeys(l, r);
-    }
-
     /// <summary>Copy-constructs a 36-byte node value: the string key and the 12 bytes after it.</summary>
-    internal static std.wg* eim(std.wg* dst, std.wg* src)
+    internal static std.wg* ConstructNodeValue(std.wg* dst, std.wg* src)
     {
         CopyKeyValue((std.KeyValue*)dst, (std.KeyValue*)src);
         memmove((byte*)dst + 24, (byte*)src + 24, 12u);
         return dst;
     }
 
-    internal static std.wh* ein(std.wh* dst, std.wh* src)
+    internal static std.wh* ConstructNodeValue(std.wh* dst, std.wh* src)
     {
-        eim((std.wg*)dst, (std.wg*)src);
+        ConstructNodeValue((std.wg*)dst, (std.wg*)src);
         return dst;
     }
 
     /// <summary>The Rq value begins with its string key; that is all of it that is known.</summary>
-    internal static std.vp* eip(std.vp* dst, std.vp* src)
+    internal static std.vp* ConstructNodeValue(std.vp* dst, std.vp* src)
     {
         CopyKeyValue((std.KeyValue*)dst, (std.KeyValue*)src);
         return dst;
     }
 
-    internal static std.so* eaq(std.rq* al, uint n)
+    internal static std.so* AllocateNodesRq(std.rq* al, uint n)
     {
         uint size = 16u + (uint)sizeof(std.vp);
         if (n > 0xFFFFFFFFu / size)
         {
-            cnh();
+            ThrowBadArrayLength();
         }
         uint bytes = n * size;
-        return (std.so*)(bytes >= 4096 ? ctn(bytes) : bytes != 0 ? @new(bytes) : null);
+        return (std.so*)(bytes >= 4096 ? AllocateAligned(bytes) : bytes != 0 ? @new(bytes) : null);
     }
 
-    internal static std.TreeNodeRef* epw(std.NodeAllocator* al)
-    {
-        return BuyHeadNode(al);
-    }
-
-    internal static std.TreeNodeRefWide* epx(std.NodeAllocatorWide* al)
-    {
-        return BuyHeadNode(al);
-    }
-
-    internal static void gvv(std.ChunkListNode* al, std.TreeNode* node)
+    internal static void FreeTreeNode(std.ChunkListNode* al, std.TreeNode* node)
     {
         DestroyKeyValue((std.KeyValue*)((byte*)node + 16));
         DeleteTreeNode(al, node);
@@ -294,10 +250,10 @@ internal unsafe partial class Module1
     {
         if (count > max)
         {
-            cnh();
+            ThrowBadArrayLength();
         }
         uint bytes = count * size;
-        return bytes >= 4096 ? ctn(bytes) : bytes != 0 ? @new(bytes) : null;
+        return bytes >= 4096 ? AllocateAligned(bytes) : bytes != 0 ? @new(bytes) : null;
     }
 
     /// <summary>Copies a trivially copyable vector into raw memory.</summary>
@@ -315,29 +271,24 @@ internal unsafe partial class Module1
     }
 
     // vector<float>
-    internal static void eed(std.MemoryBlock* block)
+    internal static void DestroyBlock(std.MemoryBlock* block)
     {
         TidyVector(block);
     }
 
-    internal static void eed(uint block)
+    internal static void DestroyBlock(uint block)
     {
-        eed((std.MemoryBlock*)block);
+        DestroyBlock((std.MemoryBlock*)block);
     }
 
-    internal static void DestroyBlock(std.MemoryBlock* block)
-    {
-        eed(block);
-    }
-
-    internal static std.MemoryBlock* ezd(std.MemoryBlock* dst, std.MemoryBlock* src)
+    internal static std.MemoryBlock* AssignBlock(std.MemoryBlock* dst, std.MemoryBlock* src)
     {
         if (dst != src)
         {
             uint bytes = (uint)(Last(src) - First(src));
             if (bytes > (uint)(End(dst) - First(dst)))
             {
-                eed(dst);
+                DestroyBlock(dst);
                 float* storage = AllocateFloats((std.wk*)dst, bytes / 4);
                 SetVector(dst, storage, storage, (byte*)storage + bytes);
             }
@@ -347,7 +298,7 @@ internal unsafe partial class Module1
         return dst;
     }
 
-    internal static std.MemoryBlock* gwr(std.MemoryBlock* first, std.MemoryBlock* last, std.MemoryBlock* dest, std.BlockAllocatorRef* al)
+    internal static std.MemoryBlock* CopyBlocksUninitialized(std.MemoryBlock* first, std.MemoryBlock* last, std.MemoryBlock* dest, std.BlockAllocatorRef* al)
     {
         std.MemoryBlock* start = dest;
         try
@@ -361,7 +312,7 @@ internal unsafe partial class Module1
         {
             for (; start != dest; ++start)
             {
-                eed(start);
+                DestroyBlock(start);
             }
             throw;
         }
@@ -378,7 +329,7 @@ internal unsafe partial class Module1
     }
 
     // vector<vector<float>>
-    internal static void gun(std.BlockListBase* self, uint n)
+    internal static void ClearAndReserveBlocks(std.BlockListBase* self, uint n)
     {
         if (n > 357913941u)
         {
@@ -390,48 +341,38 @@ internal unsafe partial class Module1
     }
 
     // vector<XVal_t> and vector<vector<XVal_t>>
-    internal static void gmw(std.RecordNode* node)
+    internal static void DestroyRecordNode(std.RecordNode* node)
     {
         TidyVector(node);
     }
 
-    internal static void gmw(std.TreeNode* node)
+    internal static void DestroyRecordNode(std.TreeNode* node)
     {
-        gmw((std.RecordNode*)node);
+        DestroyRecordNode((std.RecordNode*)node);
     }
 
-    internal static void DestroyRecordNode(std.RecordNode* node)
-    {
-        gmw(node);
-    }
-
-    internal static std.RecordNode* gtq(std.RecordNode* dest, uint n, std.RecordAllocator* al)
+    internal static std.RecordNode* ValueInitRecordNodes(std.RecordNode* dest, uint n, std.RecordAllocator* al)
     {
         Zero(dest, n * 12);
         return dest + n;
     }
 
-    internal static std.RecordNode* glt(std.RecordNode* dst, std.RecordNode* src)
+    internal static std.RecordNode* CopyRecordNode(std.RecordNode* dst, std.RecordNode* src)
     {
         CopyVectorBytes(dst, src, AllocateXVal((std.XValAllocator*)dst, (uint)(Last(src) - First(src)) / 4));
         return dst;
     }
 
-    internal static std.RecordNode* gtr(std.RecordNode* dest, uint n, std.RecordNode* val, std.RecordAllocator* al)
+    internal static std.RecordNode* FillRecordNodes(std.RecordNode* dest, uint n, std.RecordNode* val, std.RecordAllocator* al)
     {
         for (uint i = 0; i < n; i++, dest++)
         {
-            glt(dest, val);
+            CopyRecordNode(dest, val);
         }
         return dest;
     }
 
-    internal static std.RecordNode* FillRecordNodes(std.RecordNode* dest, uint n, std.RecordNode* val, std.RecordAllocator* al)
-    {
-        return gtr(dest, n, val, al);
-    }
-
-    internal static std.RecordNode* gwk(std.RecordNode* first, std.RecordNode* last, std.RecordNode* dest, std.RecordAllocator* al)
+    internal static std.RecordNode* MoveRecordNodesUninitialized(std.RecordNode* first, std.RecordNode* last, std.RecordNode* dest, std.RecordAllocator* al)
     {
         for (; first != last; ++first, ++dest)
         {
@@ -451,7 +392,7 @@ internal unsafe partial class Module1
         std.RecordNode copy;
         if (val != null)
         {
-            glt(&copy, val);
+            CopyRecordNode(&copy, val);
         }
         uint cap = CalculateGrowthU12(self, n);
         std.RecordNode* first = (std.RecordNode*)First(self);
@@ -459,14 +400,14 @@ internal unsafe partial class Module1
         std.RecordNode* storage = AllocateRecords((std.RecordAllocator*)self, cap);
         if (val != null)
         {
-            gtr(storage + size, n - size, &copy, (std.RecordAllocator*)self);
-            gmw(&copy);
+            FillRecordNodes(storage + size, n - size, &copy, (std.RecordAllocator*)self);
+            DestroyRecordNode(&copy);
         }
         else
         {
-            gtq(storage + size, n - size, (std.RecordAllocator*)self);
+            ValueInitRecordNodes(storage + size, n - size, (std.RecordAllocator*)self);
         }
-        gwk(first, first + size, storage, (std.RecordAllocator*)self);
+        MoveRecordNodesUninitialized(first, first + size, storage, (std.RecordAllocator*)self);
         if (first != null)
         {
             Deallocate(first, (uint)(End(self) - (byte*)first));
@@ -474,7 +415,7 @@ internal unsafe partial class Module1
         SetVector(self, storage, storage + n, storage + cap);
     }
 
-    internal static void gss(std.RecordMapBase* self, uint n, std._Value_init_tag* tag)
+    internal static void ResizeRecordNodesValueInit(std.RecordMapBase* self, uint n, std._Value_init_tag* tag)
     {
         ReallocateRecords(self, n, null);
     }
@@ -489,15 +430,10 @@ internal unsafe partial class Module1
         TidyVectors(self);
     }
 
-    internal static spout.XVal_t* gtp(spout.XVal_t* dest, uint n, std.XValAllocator* al)
+    internal static spout.XVal_t* ValueInitXVals(spout.XVal_t* dest, uint n, std.XValAllocator* al)
     {
         Zero(dest, n * 4);
         return dest + n;
-    }
-
-    internal static spout.XVal_t* ValueInitXVals(spout.XVal_t* dest, uint n, std.XValAllocator* al)
-    {
-        return gtp(dest, n, al);
     }
 
     internal static void ResizeXValsRealloc(std.RecordNode* self, uint n, std._Value_init_tag* tag)
@@ -509,14 +445,14 @@ internal unsafe partial class Module1
         uint cap = CalculateGrowthLimitU4(self, n);
         uint size = (uint)(Last(self) - First(self)) / 4;
         spout.XVal_t* storage = AllocateXVal((std.XValAllocator*)self, cap);
-        gtp(storage + size, n - size, (std.XValAllocator*)self);
+        ValueInitXVals(storage + size, n - size, (std.XValAllocator*)self);
         memmove(storage, First(self), size * 4);
         TidyVector(self);
         SetVector(self, storage, storage + n, storage + cap);
     }
 
     // vector<unsigned> and vector<bool>
-    internal static void gte(std.BitVectorBase* self, uint n, uint* val)
+    internal static void ResizeUintsRealloc(std.BitVectorBase* self, uint n, uint* val)
     {
         if (n > 1073741823u)
         {
@@ -527,13 +463,13 @@ internal unsafe partial class Module1
         uint old = (uint)(End(self) - First(self)) / 4;
         uint cap = old > 1073741823u - old / 2 ? n : Math.Max(old + old / 2, n);
         uint* storage = (uint*)AllocateElements(cap, 4u, 1073741823u);
-        gtl(storage + size, n - size, &value, null);
+        FillUints(storage + size, n - size, &value, null);
         memmove(storage, First(self), size * 4);
         TidyVector(self);
         SetVector(self, storage, storage + n, storage + cap);
     }
 
-    internal static uint* gtl(uint* dest, uint n, uint* val, std.UintAllocator* al)
+    internal static uint* FillUints(uint* dest, uint n, uint* val, std.UintAllocator* al)
     {
         for (uint i = 0; i < n; i++)
         {
@@ -542,7 +478,7 @@ internal unsafe partial class Module1
         return dest;
     }
 
-    internal static void gta(std.BitVectorRef first, std.BitVectorRef last, bool* val)
+    internal static void FillBits(std.BitVectorRef first, std.BitVectorRef last, bool* val)
     {
         uint* word = (uint*)*(int*)&first;
         int bit = *(int*)((byte*)&first + 4);
@@ -584,11 +520,11 @@ internal unsafe partial class Module1
             uint zero = 0;
             if (wordCount > (uint)(End(self) - First(self)) / 4)
             {
-                gte((std.BitVectorBase*)self, wordCount, &zero);
+                ResizeUintsRealloc((std.BitVectorBase*)self, wordCount, &zero);
             }
             else
             {
-                gtl((uint*)Last(self), wordCount - have, &zero, null);
+                FillUints((uint*)Last(self), wordCount - have, &zero, null);
                 *(int*)((byte*)self + 4) = (int)((uint*)First(self) + wordCount);
             }
             words = (uint*)First(self);
@@ -655,7 +591,7 @@ internal unsafe partial class Module1
     }
 
     // vector<view_t>
-    internal static view_t* gtm(view_t* first, view_t* last, view_t* dest, std.ViewAllocator* al)
+    internal static view_t* CopyViewsUninitialized(view_t* first, view_t* last, view_t* dest, std.ViewAllocator* al)
     {
         for (; first != last; ++first, ++dest)
         {
@@ -676,8 +612,8 @@ internal unsafe partial class Module1
         uint cap = CalculateGrowthCapacityU12(self, size + 1);
         view_t* storage = AllocateViewArray((std.ViewAllocator*)self, cap);
         CopyViewRecord(storage + where, val);
-        gtm(first, first + where, storage, (std.ViewAllocator*)self);
-        gtm(first + where, first + size, storage + where + 1, (std.ViewAllocator*)self);
+        CopyViewsUninitialized(first, first + where, storage, (std.ViewAllocator*)self);
+        CopyViewsUninitialized(first + where, first + size, storage + where + 1, (std.ViewAllocator*)self);
         TidyViews(self);
         SetVector(self, storage, storage + size + 1, storage + cap);
         return storage + where;
@@ -693,29 +629,29 @@ internal unsafe partial class Module1
     }
 
     // vector of 8-byte values
-    internal static void eoc(std.VectorBuffer* self)
+    internal static void TidyUlongs(std.VectorBuffer* self)
     {
         TidyVector(self);
     }
 
-    internal static void eoc(uint self)
+    internal static void TidyUlongs(uint self)
     {
-        eoc((std.VectorBuffer*)self);
+        TidyUlongs((std.VectorBuffer*)self);
     }
 
-    internal static void eqj(std.VectorBuffer* self, uint n)
+    internal static void ClearAndReserveUlongs(std.VectorBuffer* self, uint n)
     {
         if (n > 536870911u)
         {
             ThrowVectorTooLong();
         }
         uint cap = CalculateGrowth(self, n);
-        eoc(self);
+        TidyUlongs(self);
         ReserveUlongs(self, cap);
     }
 
     // vector<invalid_value::elem>
-    internal static invalid_value.elem* elg(std.ym* self, invalid_value.elem* val)
+    internal static invalid_value.elem* EmplaceElemBack(std.ym* self, invalid_value.elem* val)
     {
         if (Last(self) == End(self))
         {
@@ -736,7 +672,7 @@ internal unsafe partial class Module1
         return slot;
     }
 
-    internal static void elm(std.ym* self)
+    internal static void TidyElems(std.ym* self)
     {
         TidyVector(self);
     }
@@ -806,11 +742,6 @@ internal unsafe partial class Module1
         return dst;
     }
 
-    internal static std.KeyValue* cpw(std.KeyValue* dst, std.KeyValue* src)
-    {
-        return AssignKeyValue(dst, src);
-    }
-
     /// <summary>~basic_string: frees the characters and leaves an empty string.</summary>
     internal static void DestroyKeyValue(std.KeyValue* s)
     {
@@ -839,7 +770,7 @@ internal unsafe partial class Module1
         return ln < rn ? -1 : ln > rn ? 1 : 0;
     }
 
-    internal static std.KeyValue* eke(std.KeyValue* first, std.KeyValue* last, std.KeyValue* dest, std.gy* al)
+    internal static std.KeyValue* CopyKeyValuesUninitialized(std.KeyValue* first, std.KeyValue* last, std.KeyValue* dest, std.gy* al)
     {
         for (; first != last; ++first, ++dest)
         {
@@ -855,13 +786,13 @@ internal unsafe partial class Module1
     }
 
     /// <summary>getline: this program has no native input stream to read from.</summary>
-    internal static std.fs* cxe(std.fs* stream, std.KeyValue* s, sbyte delim)
+    internal static std.fs* ReadStreamToken(std.fs* stream, std.KeyValue* s, sbyte delim)
     {
         throw new NotSupportedException("no native input stream");
     }
 
     // The sub-object at +96 of a stream holder: its memory is its owner's, nothing to release.
-    internal static void emu(std.zb* self)
+    internal static void ReleaseInnerState(std.zb* self)
     {
     }
 
@@ -872,7 +803,7 @@ internal unsafe partial class Module1
     /// <summary>spinfo::hdfParam_t copy: its string, then the 12 bytes after it.</summary>
     internal static spinfo.hdfParam_t* CopyHdfParam(spinfo.hdfParam_t* dst, spinfo.hdfParam_t* src)
     {
-        eim((std.wg*)dst, (std.wg*)src);
+        ConstructNodeValue((std.wg*)dst, (std.wg*)src);
         return dst;
     }
 
@@ -950,7 +881,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>The copy constructor: self is raw memory and gets its own copy of every setting.</summary>
-    internal static spconverter* ewr(spconverter* self, spconverter* src)
+    internal static spconverter* CopyConstruct(spconverter* self, spconverter* src)
     {
         Zero(self, (uint)sizeof(spconverter));
         for (uint i = 0; i < src->count; i++)

@@ -117,7 +117,7 @@ internal partial class Module1
         // multiply.
         if (_Count > 357913941)
         {
-            ThrowLengthError();
+            ThrowBadArrayLength();
         }
         uint bytes = _Count * 12;
         void* result;
@@ -125,7 +125,7 @@ internal partial class Module1
         // new, and zero returns null without allocating.
         if (bytes >= 4096)
         {
-            result = AllocateAlignedBlock(bytes);
+            result = AllocateAligned(bytes);
         }
         else if (bytes != 0)
         {

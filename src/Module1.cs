@@ -208,18 +208,19 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// 82595524 is the largest count whose product with 52 fits in 32 bits (82595524 * 52 =
-    /// 4294967248), so larger counts reach cnh before the multiplication can wrap. Requests of 4096
-    /// bytes or more go through ctn, smaller ones through new, and a zero count gives null.
+    /// 4294967248), so larger counts reach ThrowBadArrayLength before the multiplication can wrap.
+    /// Requests of 4096 bytes or more go through AllocateAligned, smaller ones through new, and a
+    /// zero count gives null.
     /// </summary>
     internal static std.IteratorMedium* AllocateNodes52Rf(std.AllocatorMedium* self, uint _Count)
     {
         // Any count above this bound would overflow _Count * 52.
         if (_Count > 82595524u)
         {
-            cnh();
+            ThrowBadArrayLength();
         }
         uint num = _Count * 52u;
-        void* result = ((num >= 4096) ? ctn(num) : ((num != 0) ? @new(num) : null));
+        void* result = ((num >= 4096) ? AllocateAligned(num) : ((num != 0) ? @new(num) : null));
         return (std.IteratorMedium*)result;
     }
 
@@ -238,10 +239,10 @@ internal unsafe partial class Module1
     {
         if (_Count > 82595524u)
         {
-            cnh();
+            ThrowBadArrayLength();
         }
         uint num = _Count * 52u;
-        void* result = ((num >= 4096) ? ctn(num) : ((num != 0) ? @new(num) : null));
+        void* result = ((num >= 4096) ? AllocateAligned(num) : ((num != 0) ? @new(num) : null));
         return (std.IteratorLarge*)result;
     }
 
@@ -261,10 +262,10 @@ internal unsafe partial class Module1
     {
         if (_Count > 97612893u)
         {
-            cnh();
+            ThrowBadArrayLength();
         }
         uint num = _Count * 44u;
-        void* result = ((num >= 4096) ? ctn(num) : ((num != 0) ? @new(num) : null));
+        void* result = ((num >= 4096) ? AllocateAligned(num) : ((num != 0) ? @new(num) : null));
         return (std.IteratorSmall*)result;
     }
 
@@ -323,7 +324,7 @@ internal unsafe partial class Module1
 
     internal static void MergeNodesRf(std.AllocatorMedium* allocator, std.wg* _Ptr, std.wg* value)
     {
-        eim(_Ptr, value);
+        ConstructNodeValue(_Ptr, value);
     }
 
     internal static void CopyNodePointerSi(std.IteratorMedium** _Obj, std.IteratorMedium** source)
@@ -333,7 +334,7 @@ internal unsafe partial class Module1
 
     internal static void MergeNodesRh(std.AllocatorLarge* allocator, std.wh* _Ptr, std.wh* value)
     {
-        ein(_Ptr, value);
+        ConstructNodeValue(_Ptr, value);
     }
 
     internal static void CopyNodePointerSk(std.IteratorLarge** _Obj, std.IteratorLarge** source)
@@ -348,7 +349,7 @@ internal unsafe partial class Module1
 
     internal static void MergeNodesRq(std.rq* allocator, std.vp* _Ptr, std.vp* value)
     {
-        eip(_Ptr, value);
+        ConstructNodeValue(_Ptr, value);
     }
 
     internal static std.IteratorSmall* ExchangeSmPointer(std.IteratorSmall** _Val, void** _New_val)
@@ -440,11 +441,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same sentinel layout as CreateHeadRf, with the node taken from eaq instead.
+    /// Same sentinel layout as CreateHeadRf, with the node taken from AllocateNodesRq instead.
     /// </summary>
     internal static std.so* CreateHeadRq(std.rq* _Al)
     {
-        std.so* ptr = eaq(_Al, 1u);
+        std.so* ptr = AllocateNodesRq(_Al, 1u);
         *(std.so**)ptr = ptr;
         *(std.so**)((byte*)ptr + 4) = ptr;
         *(std.so**)((byte*)ptr + 8) = ptr;
@@ -454,14 +455,15 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// A zero first word means nothing is owned, so eed is only called on a stored pointer.
+    /// A zero first word means nothing is owned, so DestroyBlock is only called on a stored
+    /// pointer.
     /// </summary>
     internal static void FreeTreeWt(std.wt* self)
     {
         uint num = *(uint*)self;
         if (num != 0)
         {
-            eed(num);
+            DestroyBlock(num);
         }
     }
 
@@ -505,10 +507,10 @@ internal unsafe partial class Module1
     {
         if (_Count > 1073741823u)
         {
-            cnh();
+            ThrowBadArrayLength();
         }
         uint num = _Count * 4;
-        void* result = ((num >= 4096) ? ctn(num) : ((num != 0) ? @new(num) : null));
+        void* result = ((num >= 4096) ? AllocateAligned(num) : ((num != 0) ? @new(num) : null));
         return (float*)result;
     }
 
@@ -617,7 +619,7 @@ internal unsafe partial class Module1
 
     internal static std.KeyValue* CopyFdRange(std.fo* self, std.KeyValue* _First, std.KeyValue* _Last, std.KeyValue* _Dest)
     {
-        return eke(_First, _Last, _Dest, (std.gy*)self);
+        return CopyKeyValuesUninitialized(_First, _Last, _Dest, (std.gy*)self);
     }
 
     internal static std.wv* InitZeroWv(std.wv* self)
@@ -791,8 +793,8 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The six leading ints are copied field by field. The member at offset 24 goes through cpw
-    /// rather than a raw copy.
+    /// The six leading ints are copied field by field. The member at offset 24 goes through
+    /// AssignKeyValue rather than a raw copy.
     /// </summary>
     internal static view_t* CopyView(view_t* self, view_t* source)
     {
@@ -802,7 +804,7 @@ internal unsafe partial class Module1
         *(int*)((byte*)self + 12) = *(int*)((byte*)source + 12);
         *(int*)((byte*)self + 16) = *(int*)((byte*)source + 16);
         *(int*)((byte*)self + 20) = *(int*)((byte*)source + 20);
-        cpw((std.KeyValue*)((byte*)self + 24), (std.KeyValue*)((byte*)source + 24));
+        AssignKeyValue((std.KeyValue*)((byte*)self + 24), (std.KeyValue*)((byte*)source + 24));
         return self;
     }
 
@@ -841,12 +843,12 @@ internal unsafe partial class Module1
 
     internal static void SetElemValue(std.ym* self, invalid_value.elem* _Val)
     {
-        elg(self, _Val);
+        EmplaceElemBack(self, _Val);
     }
 
     internal static void ClearElems(std.ym* self)
     {
-        elm(self);
+        TidyElems(self);
     }
 
     internal static std.ym* InitEmptyYm(std.ym* self)
@@ -945,17 +947,17 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The bound keeps count * 12 within 32 bits. Blocks of 4096 bytes or more go through ctn, and
-    /// a zero count gives null.
+    /// The bound keeps count * 12 within 32 bits. Blocks of 4096 bytes or more go through
+    /// AllocateAligned, and a zero count gives null.
     /// </summary>
     internal static invalid_value.elem* AllocateElems(std.yn* self, uint _Count)
     {
         if (_Count > 357913941)
         {
-            cnh();
+            ThrowBadArrayLength();
         }
         uint num = _Count * 12u;
-        void* result = ((num >= 4096) ? ctn(num) : ((num != 0) ? @new(num) : null));
+        void* result = ((num >= 4096) ? AllocateAligned(num) : ((num != 0) ? @new(num) : null));
         return (invalid_value.elem*)result;
     }
 
@@ -1011,7 +1013,7 @@ internal unsafe partial class Module1
     {
         if (_Count > 357913941)
         {
-            cnh();
+            ThrowBadArrayLength();
         }
         return _Count * 12u;
     }
@@ -1033,12 +1035,13 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The inner state begins 96 bytes into self. emu runs on it before the wide-buffer reset.
+    /// The inner state begins 96 bytes into self. ReleaseInnerState runs on it before the
+    /// wide-buffer reset.
     /// </summary>
     internal static void ReleaseSecondaryState(std.zb* self)
     {
         std.zb* inner = (std.zb*)((byte*)self + 96);
-        emu(inner);
+        ReleaseInnerState(inner);
         FileWideBufferReset((std.fw*)inner);
     }
 
@@ -1061,14 +1064,14 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Unlike GetUlongPointerAt, this checks _Pos against the element count. An index equal to or
-    /// past the end reaches eob.
+    /// past the end reaches ThrowInvalidSubscript.
     /// </summary>
     internal static ulong* GetUlongAt(std.VectorBuffer* self, uint _Pos)
     {
         ulong* ptr = *(ulong**)self;
         if (_Pos >= (uint)(*(ulong**)((byte*)self + 4) - ptr))
         {
-            eob();
+            ThrowInvalidSubscript();
         }
         return ptr + _Pos;
     }
@@ -1088,7 +1091,7 @@ internal unsafe partial class Module1
 
     internal static void ClearUlongs(std.VectorBuffer* self)
     {
-        eoc(self);
+        TidyUlongs(self);
     }
 
     /// <summary>
@@ -1124,7 +1127,7 @@ internal unsafe partial class Module1
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
-        *(void**)self = epw((std.NodeAllocator*)self);
+        *(void**)self = BuyHeadNode((std.NodeAllocator*)self);
         return self;
     }
 
@@ -1132,7 +1135,7 @@ internal unsafe partial class Module1
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
-        *(void**)self = epx((std.NodeAllocatorWide*)self);
+        *(void**)self = BuyHeadNode((std.NodeAllocatorWide*)self);
         return self;
     }
 
@@ -1141,7 +1144,7 @@ internal unsafe partial class Module1
         uint num = *(uint*)self;
         if (num != 0)
         {
-            eoc(num);
+            TidyUlongs(num);
         }
     }
 
@@ -1199,7 +1202,7 @@ internal unsafe partial class Module1
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
-        *(void**)self = epw((std.NodeAllocator*)self);
+        *(void**)self = BuyHeadNode((std.NodeAllocator*)self);
         return self;
     }
 
@@ -1207,7 +1210,7 @@ internal unsafe partial class Module1
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
-        *(void**)self = epx((std.NodeAllocatorWide*)self);
+        *(void**)self = BuyHeadNode((std.NodeAllocatorWide*)self);
         return self;
     }
 
@@ -1245,21 +1248,21 @@ internal unsafe partial class Module1
     {
         if (_Count > 536870911)
         {
-            cnh();
+            ThrowBadArrayLength();
         }
         uint num = _Count * 8;
-        void* result = ((num >= 4096) ? ctn(num) : ((num != 0) ? @new(num) : null));
+        void* result = ((num >= 4096) ? AllocateAligned(num) : ((num != 0) ? @new(num) : null));
         return (ulong*)result;
     }
 
     internal static void ResetQk(std.TreeBase* self)
     {
-        *(void**)self = epw((std.NodeAllocator*)self);
+        *(void**)self = BuyHeadNode((std.NodeAllocator*)self);
     }
 
     internal static void ResetQl(std.TreeBaseWide* self)
     {
-        *(void**)self = epx((std.NodeAllocatorWide*)self);
+        *(void**)self = BuyHeadNode((std.NodeAllocatorWide*)self);
     }
 
     internal static void CheckCharRange(sbyte** _First, sbyte** _Last)
@@ -1274,16 +1277,12 @@ internal unsafe partial class Module1
         return (sbyte*)((byte*)_Array + 21);
     }
 
-    internal static std.fs* ReadStreamToken(std.fs* _Istr, std.KeyValue* _Str, sbyte _Delim)
-    {
-        return cxe(_Istr, _Str, _Delim);
-    }
 
     /// <summary>
-    /// The element count is the byte span divided by 8. eqj is called only when that count exceeds
-    /// the current capacity. The range is then written from the start of the buffer, and the end is
-    /// set just past it. Whatever the vector held before is replaced, not kept. For example, 5
-    /// ulongs set the end to begin + 40 bytes.
+    /// The element count is the byte span divided by 8. ClearAndReserveUlongs is called only when
+    /// that count exceeds the current capacity. The range is then written from the start of the
+    /// buffer, and the end is set just past it. Whatever the vector held before is replaced, not
+    /// kept. For example, 5 ulongs set the end to begin + 40 bytes.
     /// </summary>
     internal static void AppendUlongRange(std.VectorBuffer* self, ulong* _First, ulong* _Last, std.forward_iterator_tag tag)
     {
@@ -1291,7 +1290,7 @@ internal unsafe partial class Module1
         uint num2 = (uint)(num >> 3);
         if (num2 > (uint)(*(ulong**)((byte*)self + 8) - *(ulong**)self))
         {
-            eqj(self, num2);
+            ClearAndReserveUlongs(self, num2);
         }
         ulong* ptr = *(ulong**)self;
         uint num4 = (uint)num;

@@ -2,8 +2,8 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// The converter: the settings of a conversion, one entry a key, kept in memory it owns
-/// (Module1._this_set / _this_set_add / _this_get, Module1.ewr). It fits the 356 bytes that
-/// OptionForm allocates for its working copy.
+/// (Module1._this_set / _this_set_add / _this_get, Module1.CopyConstruct). It fits the 356 bytes
+/// that OptionForm allocates for its working copy.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 356)]
 public unsafe struct spconverter

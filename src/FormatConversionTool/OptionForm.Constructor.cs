@@ -10,7 +10,7 @@ public partial class OptionForm : Form
             spconverter* memory = (spconverter*)Module1.@new(356u);
             try
             {
-                p_SPCVT = ((memory != null) ? Module1.ewr(memory, pspcvt) : null);
+                p_SPCVT = ((memory != null) ? Module1.CopyConstruct(memory, pspcvt) : null);
             }
             catch
             {

@@ -18,7 +18,7 @@ namespace FormatConversionTool
             }
             Application.EnableVisualStyles();
             spconverter empty = default(spconverter);
-            spconverter* converter = Module1.ewr((spconverter*)Module1.@new(356u), &empty);
+            spconverter* converter = Module1.CopyConstruct((spconverter*)Module1.@new(356u), &empty);
             SpcvtApi.cppReadSetSettingPrm(converter);
             using (OptionForm form = new OptionForm(converter))
             {

@@ -67,7 +67,7 @@ namespace FormatConversionTool.Tests
                 var v = Setting(true, "value_that_is_longer_than_fifteen_" + i);
                 Module1.AddInt(org, &k, &v);
             }
-            var copy = Module1.ewr((spconverter*)Module1.@new(356u), org);
+            var copy = Module1.CopyConstruct((spconverter*)Module1.@new(356u), org);
             var key = Key("key7");
             var changed = Setting(false, "x");
             Module1.SetInt(org, &key, &changed);

@@ -10,7 +10,7 @@ namespace FormatConversionTool.Tests
         internal static spconverter* NewConverter()
         {
             spconverter empty = default;
-            return Module1.ewr((spconverter*)Module1.@new(356u), &empty);
+            return Module1.CopyConstruct((spconverter*)Module1.@new(356u), &empty);
         }
 
         /// <summary>Stores a check box / text box pair's setting as the dialog does.</summary>
