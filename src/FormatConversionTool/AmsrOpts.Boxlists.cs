@@ -10,7 +10,7 @@ namespace FormatConversionTool
     /// length; adding a channel means inserting its text box and its check box at matching
     /// positions.
     /// </summary>
-    private void SetBoxlistL1R(cliext.TextBoxList tboxlist, cliext.CheckBoxVector cboxlist)
+    private void SetBoxlistL1R(cliext.TextBoxList tboxlist, cliext.CheckBoxList cboxlist)
     {
       // Erasing first makes the call idempotent, so switching levels never leaves fields from a
       // previous level in the list.
@@ -108,7 +108,7 @@ namespace FormatConversionTool
     /// <summary>
     /// The L2High level has two fields, A then B, and the check boxes follow the same order.
     /// </summary>
-    private void SetBoxlistL2High(cliext.TextBoxList tboxlist, cliext.CheckBoxVector cboxlist)
+    private void SetBoxlistL2High(cliext.TextBoxList tboxlist, cliext.CheckBoxList cboxlist)
     {
       tboxlist.erase(tboxlist.begin(), tboxlist.end());
       tboxlist.insert(tboxlist.end(), txt_L2H_RPC89A1);
@@ -121,7 +121,7 @@ namespace FormatConversionTool
     /// There are nine L2Low variables. Index i in the text box list pairs with index i in the check
     /// box list.
     /// </summary>
-    private void SetBoxlistL2Low(cliext.TextBoxList tboxlist, cliext.CheckBoxVector cboxlist)
+    private void SetBoxlistL2Low(cliext.TextBoxList tboxlist, cliext.CheckBoxList cboxlist)
     {
       tboxlist.erase(tboxlist.begin(), tboxlist.end());
       tboxlist.insert(tboxlist.end(), txt_L2L_TPW1);
@@ -147,7 +147,7 @@ namespace FormatConversionTool
     /// <summary>
     /// The L3BT level has one H and one V pair, in that order in both lists.
     /// </summary>
-    private void SetBoxlistL3BT(cliext.TextBoxList tboxlist, cliext.CheckBoxVector cboxlist)
+    private void SetBoxlistL3BT(cliext.TextBoxList tboxlist, cliext.CheckBoxList cboxlist)
     {
       tboxlist.erase(tboxlist.begin(), tboxlist.end());
       tboxlist.insert(tboxlist.end(), txt_L3BT_H);
@@ -161,7 +161,7 @@ namespace FormatConversionTool
     /// 2 onward are therefore shifted by one compared with L2Low, so no index mapping can be shared
     /// between the two levels.
     /// </summary>
-    private void SetBoxlistL3GD(cliext.TextBoxList tboxlist, cliext.CheckBoxVector cboxlist)
+    private void SetBoxlistL3GD(cliext.TextBoxList tboxlist, cliext.CheckBoxList cboxlist)
     {
       tboxlist.erase(tboxlist.begin(), tboxlist.end());
       tboxlist.insert(tboxlist.end(), txt_L3GD_TPW1);

@@ -15,11 +15,11 @@ namespace FormatConversionTool
         {
             if (components != null)
             {
-                ((System.IDisposable)components).Dispose();
+                components.Dispose();
             }
         }
 
-        #region ?ｺﾌ録ｬ? (Windows Form Deaigner)
+        #region Windows Form Designer generated code
 
         private System.Windows.Forms.GroupBox grp_GCOM_L3GD;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel23;

@@ -186,12 +186,12 @@ namespace FormatConversionTool {
         /// is keyed by sidx and its name, so it does not meet the GCOM-W tab's pair of the same name.
         /// </summary>
         public unsafe void InitSetting() {
-            cliext.textlist tlist = new cliext.textlist();
-            cliext.bitlist blist = new cliext.bitlist();
+            cliext.TextBoxList tlist = new cliext.TextBoxList();
+            cliext.CheckBoxList blist = new cliext.CheckBoxList();
             SetBoxlistL1AB(tlist, blist);
             BindBoxlist(tlist, blist);
             cliext.TextBoxList tboxlist = new cliext.TextBoxList();
-            cliext.CheckBoxVector cboxlist = new cliext.CheckBoxVector();
+            cliext.CheckBoxList cboxlist = new cliext.CheckBoxList();
             SetBoxlistL1R(tboxlist, cboxlist);
             BindBoxlist(tboxlist, cboxlist);
             SetBoxlistL2High(tboxlist, cboxlist);
@@ -265,7 +265,7 @@ namespace FormatConversionTool {
             // the combo box. The choice is made without checking whether the matching polar radio
             // button is checked; the caller relies on the combo box being disabled whenever polar
             // output is off, so that this event does not normally fire then.
-            Program.SetOption_ASMR(p_SPCVT, stype, t);
+            Program.SetOption_AMSR(p_SPCVT, stype, t);
         }
         /// <summary>
         /// Turns polar output for a gridded product on or off and keeps the region combo box
@@ -325,7 +325,7 @@ namespace FormatConversionTool {
             }
             // One call covers both outcomes. It sends the region chosen from the combo box when
             // polar output is on, and NONE when it is off.
-            Program.SetOption_ASMR(p_SPCVT, stype, t);
+            Program.SetOption_AMSR(p_SPCVT, stype, t);
         }
 
         /// <summary>
@@ -333,7 +333,7 @@ namespace FormatConversionTool {
         /// 6.9 GHz through 89 GHz-B, with H before V. The position in one list pairs with the same
         /// position in the other, so any reordering must be done in both lists alike.
         /// </summary>
-        private void SetBoxlistL1AB(cliext.textlist tboxlist, cliext.bitlist cboxlist) {
+        private void SetBoxlistL1AB(cliext.TextBoxList tboxlist, cliext.CheckBoxList cboxlist) {
             // Clears the list first, so calling this again does not append duplicate entries. Each
             // insert goes at the current end, which keeps the order fixed.
             tboxlist.erase_n(0, tboxlist.Count);

@@ -37,7 +37,7 @@ namespace FormatConversionTool {
             this.cbx_L3BT_polar.SelectedIndexChanged += new System.EventHandler(cbx_OnSelectedIndexChanged);
             this.cbx_L3GD_polar.SelectedIndexChanged += new System.EventHandler(cbx_OnSelectedIndexChanged);
             this.cbx_JA_G_polar.SelectedIndexChanged += new System.EventHandler(cbx_OnSelectedIndexChanged);
-            this.init_evnet_setting();
+            this.init_event_setting();
             // FormのVisibleが変更された時の処理を追加
             this.VisibleChanged += new System.EventHandler(OnVisibleChanged);
         }

@@ -18,7 +18,7 @@ namespace FormatConversionTool {
         }
 
         // 各組の変更を作業用の変換器に書き戻すように登録する
-        private unsafe void init_evnet_setting() {
+        private unsafe void init_event_setting() {
             foreach (KeyValuePair<CheckBox, TextBox> pair in this.setting_pairs()) {
                 SpcvtApi.cppWatchPair(this.p_SPCVT, pair.Key.Name.Substring("chk_".Length), pair.Key, pair.Value);
             }

@@ -27,7 +27,7 @@ namespace FormatConversionTool
         }
 
         /// <summary>Records the polar region of an AMSR L3 GeoTIFF product in the converter.</summary>
-        internal static unsafe void SetOption_ASMR(spconverter* p, SettingType type, TiffGenType region)
+        internal static unsafe void SetOption_AMSR(spconverter* p, SettingType type, TiffGenType region)
         {
             SpcvtApi.cppGenerateTiffImage(p, type, region);
         }

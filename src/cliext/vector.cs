@@ -43,8 +43,6 @@ namespace cliext
 	}
 
 	// The names the forms use for their lists of text boxes and check boxes.
-	internal class textlist : vector<TextBox> { }
 	internal class TextBoxList : vector<TextBox> { }
-	internal class bitlist : vector<CheckBox> { }
-	internal class CheckBoxVector : vector<CheckBox> { }
+	internal class CheckBoxList : vector<CheckBox> { }
 }
