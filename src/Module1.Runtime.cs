@@ -807,21 +807,6 @@ internal unsafe partial class Module1
         return dst;
     }
 
-    internal static void FreeBuffer44(std.Buffer44* self)
-    {
-        FreeBuffer44((std.wq*)self);
-    }
-
-    internal static void FreeBuffer52Wr(std.Buffer52Wr* self)
-    {
-        FreeBuffer52Wr((std.wr*)self);
-    }
-
-    internal static void FreeBuffer52Ws(std.Buffer52Ws* self)
-    {
-        FreeBuffer52Ws((std.ws*)self);
-    }
-
     // ---- the converter's settings ----
 
     private static SettingEntry* FindSetting(spconverter* self, std.KeyValue* key)

@@ -55,9 +55,9 @@ internal partial class Module1
         // Destroys only the constructed blocks between begin and end. Storage is not freed and the
         // end pointer is left unchanged.
         MemoryBlock* last = (MemoryBlock*)(*(int*)((byte*)vector + 4));
-        for (MemoryBlock* ptr = (MemoryBlock*)(*(int*)vector); ptr != last; ptr = (MemoryBlock*)((byte*)ptr + 12))
+        for (MemoryBlock* block = (MemoryBlock*)(*(int*)vector); block != last; block = (MemoryBlock*)((byte*)block + 12))
         {
-            DestroyBlock(ptr);
+            DestroyBlock(block);
         }
     }
 
@@ -78,21 +78,21 @@ internal partial class Module1
     {
         // Capacity in 12-byte blocks, taken from the first and capacity words at offsets 0 and 8.
         uint size = (uint)((*(int*)((byte*)list + 8) - *(int*)list) / 12);
-        uint num = size >> 1;
+        uint half = size >> 1;
         // The list grows by half again, capped at the maximum count. Checking against max minus
         // half first stops size + half from overflowing. Example: 10 slots grow to 15 unless
         // _Newsize asks for more.
-        if (size > 357913941 - num)
+        if (size > 357913941 - half)
         {
             // 357913941 is 0xFFFFFFFF / 12 rounded down, the largest count of 12-byte blocks whose
             // byte size still fits in a uint.
             return 357913941;
         }
-        var num2 = num + size;
+        var grown = half + size;
         uint result;
-        if (num2 >= _Newsize)
+        if (grown >= _Newsize)
         {
-            result = num2;
+            result = grown;
         }
         else
         {
@@ -224,11 +224,11 @@ internal partial class Module1
     internal static unsafe float* CopyFloats(float* _First, float* _Last, float* _Dest, FloatAllocator* _Al)
     {
         // checked turns a range over 2 GB into an OverflowException instead of a negative length.
-        var num = checked((int)((long)_Last - (long)_First));
-        Module1.memmove(_Dest, _First, (uint)num);
+        var bytes = checked((int)((long)_Last - (long)_First));
+        Module1.memmove(_Dest, _First, (uint)bytes);
         // Rounds the byte count down to whole floats before advancing, so a ragged range still
         // returns a float-aligned end.
-        return (float*)((byte*)_Dest + (num >> 2 << 2));
+        return (float*)((byte*)_Dest + (bytes >> 2 << 2));
     }
 
     internal static unsafe MemoryBlock* DerefBlockIterator(MemoryBlock** _It)
@@ -354,16 +354,16 @@ internal partial class Module1
     internal static unsafe void ResetSpoutInfo(spout* output)
     {
         // The record vector sits at offset 52 inside spout, and its elements are 12 bytes.
-        spout* ptr = (spout*)((byte*)output + 52);
-        ListBase* ptr2 = (ListBase*)ptr;
+        spout* views = (spout*)((byte*)output + 52);
+        ListBase* viewList = (ListBase*)views;
         // Walks backwards, setting each view's end back to its begin before the vector itself is
         // cleared.
-        for (var num = (*(int*)((byte*)ptr2 + 4) - *(int*)ptr2) / 12 - 1; num >= 0; num += -1)
+        for (var i = (*(int*)((byte*)viewList + 4) - *(int*)viewList) / 12 - 1; i >= 0; i += -1)
         {
-            ViewHeader* ptr3 = (ViewHeader*)(*(int*)ptr + 12 * num);
-            *(int*)((byte*)ptr3 + 4) = *(int*)ptr3;
+            ViewHeader* view = (ViewHeader*)(*(int*)views + 12 * i);
+            *(int*)((byte*)view + 4) = *(int*)view;
         }
-        ClearXValVector((RecordMapBase*)ptr);
+        ClearXValVector((RecordMapBase*)views);
         *(sbyte*)output = 0;
     }
 
@@ -395,8 +395,8 @@ internal partial class Module1
         var result = default(GDALDataType);
         // The type code at offset 64 selects the GDAL type: 0 gives UInt16, 1 to 3 give Byte and 4
         // gives Int16. Any other code falls back to the enum's default value.
-        var num = *(int*)((byte*)output + 64);
-        switch (num)
+        var code = *(int*)((byte*)output + 64);
+        switch (code)
         {
             case 0:
                 result = GDALDataType.GDT_UInt16;
@@ -417,39 +417,25 @@ internal partial class Module1
     {
         // Sizes come from the same code at offset 64. Code 2 gives 3 bytes, codes 0, 1, 3 and 4
         // give 4, and any other code keeps the default of 1.
-        var num = 1;
-        var num2 = *(int*)((byte*)output + 64);
-        int num3;
-        checked
+        var size = 1;
+        var code = *(int*)((byte*)output + 64);
+        if (code == 0)
         {
-            if (num2 == 0)
-            {
-                num = 4;
-            }
-            else if (num2 == 1 || num2 == 3)
-            {
-                num = 4;
-            }
-            else if (num2 == 2)
-            {
-                num = 3;
-            }
-            else
-            {
-                int num4;
-                if (num2 == 4)
-                {
-                    num4 = 4;
-                }
-                else
-                {
-                    num4 = num;
-                }
-                num = num4;
-            }
-            num3 = num;
+            size = 4;
         }
-        return num3;
+        else if (code == 1 || code == 3)
+        {
+            size = 4;
+        }
+        else if (code == 2)
+        {
+            size = 3;
+        }
+        else if (code == 4)
+        {
+            size = 4;
+        }
+        return size;
     }
 
     internal static unsafe bool IsFullCircle(spout* output)
@@ -530,8 +516,8 @@ internal partial class Module1
 
     internal static unsafe BitReference* ComputeBitPosition(BitVector* bits, BitReference* reference, uint _Off)
     {
-        var num = *(int*)bits;
-        *(int*)reference = 4 * unchecked((int)(_Off >> 5)) + num;
+        var words = *(int*)bits;
+        *(int*)reference = 4 * unchecked((int)(_Off >> 5)) + words;
         *(int*)((byte*)reference + 4) = (int)_Off & 31;
         return reference;
     }
@@ -573,19 +559,19 @@ internal partial class Module1
 
     internal static unsafe void EmplaceView(ViewVector* vector, view_t* value)
     {
-        var ptr = (byte*)vector + 4;
-        var num = (uint)(*(int*)ptr);
+        var lastSlot = (byte*)vector + 4;
+        var last = (uint)(*(int*)lastSlot);
         // When end equals capacity the vector is full and must grow. Otherwise the 48-byte record
         // is copied in place.
-        if ((int)num != *(int*)((byte*)vector + 8))
+        if ((int)last != *(int*)((byte*)vector + 8))
         {
-            view_t** ptr2 = (view_t**)ptr;
-            CopyViewRecord((view_t*)(*(int*)ptr2), value);
-            *(int*)ptr2 = *(int*)ptr2 + 48;
+            view_t** lastView = (view_t**)lastSlot;
+            CopyViewRecord((view_t*)(*(int*)lastView), value);
+            *(int*)lastView = *(int*)lastView + 48;
         }
         else
         {
-            ReallocAppendView(vector, num, value);
+            ReallocAppendView(vector, last, value);
         }
     }
 
@@ -623,10 +609,10 @@ internal partial class Module1
 
     internal static unsafe void ClearBlockSlots(BlockListBase* list)
     {
-        MemoryBlock* ptr = (MemoryBlock*)(*(int*)((byte*)list + 4));
-        for (MemoryBlock* ptr2 = (MemoryBlock*)(*(int*)list); ptr2 != ptr; ptr2 = (MemoryBlock*)((byte*)ptr2 + 12))
+        MemoryBlock* last = (MemoryBlock*)(*(int*)((byte*)list + 4));
+        for (MemoryBlock* block = (MemoryBlock*)(*(int*)list); block != last; block = (MemoryBlock*)((byte*)block + 12))
         {
-            DestroyBlock(ptr2);
+            DestroyBlock(block);
         }
 
         *(int*)((byte*)list + 4) = *(int*)list;
@@ -712,10 +698,10 @@ internal partial class Module1
 
     internal static unsafe void ClearXValVector(RecordMapBase* map)
     {
-        RecordNode* ptr = (RecordNode*)(*(int*)((byte*)map + 4));
-        for (RecordNode* ptr2 = (RecordNode*)(*(int*)map); ptr2 != ptr; ptr2 = (RecordNode*)((byte*)ptr2 + 12))
+        RecordNode* last = (RecordNode*)(*(int*)((byte*)map + 4));
+        for (RecordNode* node = (RecordNode*)(*(int*)map); node != last; node = (RecordNode*)((byte*)node + 12))
         {
-            DestroyRecordNode(ptr2);
+            DestroyRecordNode(node);
         }
 
         *(int*)((byte*)map + 4) = *(int*)map;
@@ -769,9 +755,9 @@ internal partial class Module1
     {
         // Advances the bit offset and carries whole words into the pointer. Example: offset 30
         // plus 5 moves one word on, to bit 3.
-        var num = (uint)(*(int*)((byte*)iterator + 4)) + _Off;
-        *(int*)iterator = *(int*)iterator + (int)(num >> 5 << 2);
-        *(int*)((byte*)iterator + 4) = (int)num & 31;
+        var bit = (uint)(*(int*)((byte*)iterator + 4)) + _Off;
+        *(int*)iterator = *(int*)iterator + (int)(bit >> 5 << 2);
+        *(int*)((byte*)iterator + 4) = (int)bit & 31;
     }
 
     internal static unsafe BitVectorRef* InsertBit(BitVector* bits, BitVectorRef* result, BitVectorIterator _Where, bool* _Val)
@@ -850,9 +836,9 @@ internal partial class Module1
 
     internal static unsafe void ClearXValRange(RecordMapBase* map, RecordNode* _First, RecordNode* _Last)
     {
-        for (RecordNode* ptr = _First; ptr != _Last; ptr = (RecordNode*)((byte*)ptr + 12))
+        for (RecordNode* node = _First; node != _Last; node = (RecordNode*)((byte*)node + 12))
         {
-            DestroyRecordNode(ptr);
+            DestroyRecordNode(node);
         }
     }
 
@@ -908,12 +894,12 @@ internal partial class Module1
 
     internal static unsafe void SwapPrBase(PointerHolder* holder, PointerHolder* _Right)
     {
-        var num = *(int*)holder;
+        var head = *(int*)holder;
         *(int*)holder = *(int*)_Right;
-        *(int*)_Right = num;
-        var num2 = (uint)(*(int*)((byte*)holder + 4));
+        *(int*)_Right = head;
+        var size = (uint)(*(int*)((byte*)holder + 4));
         *(int*)((byte*)holder + 4) = *(int*)((byte*)_Right + 4);
-        *(int*)((byte*)_Right + 4) = (int)num2;
+        *(int*)((byte*)_Right + 4) = (int)size;
     }
 
     internal static unsafe void AssignPrBaseTagged(PointerHolder* holder, PointerHolder* _Right, _Equal_allocators tag)
@@ -971,32 +957,32 @@ internal partial class Module1
     {
         if (_Off >= 0)
         {
-            var num = _Off + *(int*)((byte*)iterator + 4);
-            *(int*)iterator = *(int*)iterator + (int)((uint)num >> 5 << 2);
-            *(int*)((byte*)iterator + 4) = num & 31;
+            var bit = _Off + *(int*)((byte*)iterator + 4);
+            *(int*)iterator = *(int*)iterator + (int)((uint)bit >> 5 << 2);
+            *(int*)((byte*)iterator + 4) = bit & 31;
         }
         else
         {
-            var num2 = (uint)(*(int*)((byte*)iterator + 4));
+            var offset = (uint)(*(int*)((byte*)iterator + 4));
             // A negative step larger than the current bit offset has to move the word pointer
             // back. The plain formula would shift a negative sum as unsigned and jump far forward
             // instead.
-            if (num2 < unchecked((uint)(-_Off)))
+            if (offset < unchecked((uint)(-_Off)))
             {
-                // num is negative here. Example: offset 3 with _Off -40 gives num -37, so the
+                // bit is negative here. Example: offset 3 with _Off -40 gives bit -37, so the
                 // pointer moves back 4 + ((36 >> 5) << 2) = 8 bytes (two words), and the bit index
                 // becomes -37 & 31 = 27.
-                var num = _Off + (int)num2;
-                *(int*)iterator = *(int*)iterator + (-4 - (int)((uint)(-1 - num) >> 5 << 2));
-                *(int*)((byte*)iterator + 4) = num & 31;
+                var bit = _Off + (int)offset;
+                *(int*)iterator = *(int*)iterator + (-4 - (int)((uint)(-1 - bit) >> 5 << 2));
+                *(int*)((byte*)iterator + 4) = bit & 31;
             }
             else
             {
-                // The step stays within the current word or goes forward, so num is never negative
+                // The step stays within the current word or goes forward, so bit is never negative
                 // and the forward formula applies.
-                var num = _Off + *(int*)((byte*)iterator + 4);
-                *(int*)iterator = *(int*)iterator + (int)((uint)num >> 5 << 2);
-                *(int*)((byte*)iterator + 4) = num & 31;
+                var bit = _Off + *(int*)((byte*)iterator + 4);
+                *(int*)iterator = *(int*)iterator + (int)((uint)bit >> 5 << 2);
+                *(int*)((byte*)iterator + 4) = bit & 31;
             }
         }
         return iterator;
@@ -1091,24 +1077,24 @@ internal partial class Module1
 
     internal static unsafe void ResizeXValsValueInit(RecordNode* node, uint _Newsize, _Value_init_tag* _Val)
     {
-        var num = *(int*)((byte*)node + 4);
-        var num2 = *(int*)node;
-        var num3 = (uint)((num - num2) >> 2);
+        var last = *(int*)((byte*)node + 4);
+        var first = *(int*)node;
+        var size = (uint)((last - first) >> 2);
         // Shrinking only moves the end, since the 4-byte elements need no destruction. Growing
         // past capacity reallocates, and otherwise the new tail is value-initialised in place.
-        if (_Newsize < num3)
+        if (_Newsize < size)
         {
-            *(int*)((byte*)node + 4) = (int)_Newsize * 4 + num2;
+            *(int*)((byte*)node + 4) = (int)_Newsize * 4 + first;
         }
-        else if (_Newsize > num3)
+        else if (_Newsize > size)
         {
-            if (_Newsize > (uint)((*(int*)((byte*)node + 8) - num2) >> 2))
+            if (_Newsize > (uint)((*(int*)((byte*)node + 8) - first) >> 2))
             {
                 ResizeXValsRealloc(node, _Newsize, _Val);
             }
             else
             {
-                *(int*)((byte*)node + 4) = (int)ValueInitXVals((spout.XVal_t*)num, _Newsize - num3, (XValAllocator*)node);
+                *(int*)((byte*)node + 4) = (int)ValueInitXVals((spout.XVal_t*)last, _Newsize - size, (XValAllocator*)node);
             }
         }
     }
@@ -1128,23 +1114,23 @@ internal partial class Module1
 
     internal static unsafe void ResizeXValVectorFill(RecordMapBase* map, uint _Newsize, RecordNode* _Val)
     {
-        var num = *(int*)((byte*)map + 4);
-        var num2 = *(int*)map;
-        var num3 = (uint)((num - num2) / 12);
+        var last = *(int*)((byte*)map + 4);
+        var first = *(int*)map;
+        var size = (uint)((last - first) / 12);
         // Shrinking destroys the surplus 12-byte records before moving the end. Growing within
         // capacity fills the tail with copies of _Val.
-        if (_Newsize < num3)
+        if (_Newsize < size)
         {
-            var num4 = (int)_Newsize * 12 + num2;
-            for (var num5 = num4; num5 != num; num5 += 12)
+            var newLast = (int)_Newsize * 12 + first;
+            for (var node = newLast; node != last; node += 12)
             {
-                DestroyRecordNode((RecordNode*)num5);
+                DestroyRecordNode((RecordNode*)node);
             }
-            *(int*)((byte*)map + 4) = num4;
+            *(int*)((byte*)map + 4) = newLast;
         }
-        else if (_Newsize > num3)
+        else if (_Newsize > size)
         {
-            if (_Newsize > (uint)((*(int*)((byte*)map + 8) - num2) / 12))
+            if (_Newsize > (uint)((*(int*)((byte*)map + 8) - first) / 12))
             {
                 // Growing past capacity reallocates, and any pointers into the old storage become
                 // invalid.
@@ -1152,7 +1138,7 @@ internal partial class Module1
             }
             else
             {
-                *(int*)((byte*)map + 4) = (int)FillRecordNodes((RecordNode*)num, _Newsize - num3, _Val, (RecordAllocator*)map);
+                *(int*)((byte*)map + 4) = (int)FillRecordNodes((RecordNode*)last, _Newsize - size, _Val, (RecordAllocator*)map);
             }
         }
     }

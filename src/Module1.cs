@@ -39,12 +39,12 @@ internal unsafe partial class Module1
     /// zero slot makes this a no-op, so freeing after a detach or after InitBuffer44 releases
     /// nothing.
     /// </summary>
-    internal static void FreeBuffer44(std.wq* self)
+    internal static void FreeBuffer44(std.Buffer44* self)
     {
-        uint num = *(uint*)((byte*)self + 4);
-        if (num != 0)
+        uint node = *(uint*)((byte*)self + 4);
+        if (node != 0)
         {
-            delete((void*)num, 44u);
+            delete((void*)node, 44u);
         }
     }
 
@@ -52,7 +52,7 @@ internal unsafe partial class Module1
     /// Offset 4 is zeroed before the allocation so the slot never keeps an earlier pointer if
     /// AllocateNodes44Rn does not return. The block holds exactly one 44-byte node.
     /// </summary>
-    internal static void ReserveOneElement44(std.wq* self)
+    internal static void ReserveOneElement44(std.Buffer44* self)
     {
         *(int*)((byte*)self + 4) = 0;
         *(std.IteratorSmall**)((byte*)self + 4) = AllocateNodes44Rn(*(std.AllocatorSmall**)self, 1u);
@@ -62,7 +62,7 @@ internal unsafe partial class Module1
     /// Ownership of the node passes to the caller. The slot is cleared so a later FreeBuffer44 does
     /// not release the node a second time.
     /// </summary>
-    internal static std.IteratorSmall* DetachBuffer44(std.wq* self)
+    internal static std.IteratorSmall* DetachBuffer44(std.Buffer44* self)
     {
         std.IteratorSmall* result = *(std.IteratorSmall**)((byte*)self + 4);
         *(int*)((byte*)self + 4) = 0;
@@ -73,7 +73,7 @@ internal unsafe partial class Module1
     /// The allocator pointer sits at offset 0 and the owned node at offset 4. Both must be set
     /// before Reserve, Detach or Free touch this buffer.
     /// </summary>
-    internal static std.wq* InitBuffer44(std.wq* self, std.AllocatorSmall* _Al_)
+    internal static std.Buffer44* InitBuffer44(std.Buffer44* self, std.AllocatorSmall* _Al_)
     {
         *(std.AllocatorSmall**)self = _Al_;
         *(int*)((byte*)self + 4) = 0;
@@ -84,12 +84,12 @@ internal unsafe partial class Module1
     /// This is the 52-byte counterpart of FreeBuffer44. The size passed to delete must match the
     /// 52-byte node that AllocateNodes52Rh hands out.
     /// </summary>
-    internal static void FreeBuffer52Wr(std.wr* self)
+    internal static void FreeBuffer52Wr(std.Buffer52Wr* self)
     {
-        uint num = *(uint*)((byte*)self + 4);
-        if (num != 0)
+        uint node = *(uint*)((byte*)self + 4);
+        if (node != 0)
         {
-            delete((void*)num, 52u);
+            delete((void*)node, 52u);
         }
     }
 
@@ -97,7 +97,7 @@ internal unsafe partial class Module1
     /// Offset 4 is cleared first so the slot never holds a stale pointer while the single 52-byte
     /// node is allocated.
     /// </summary>
-    internal static void ReserveOneElement52Wr(std.wr* self)
+    internal static void ReserveOneElement52Wr(std.Buffer52Wr* self)
     {
         *(int*)((byte*)self + 4) = 0;
         *(std.IteratorLarge**)((byte*)self + 4) = AllocateNodes52Rh(*(std.AllocatorLarge**)self, 1u);
@@ -107,14 +107,14 @@ internal unsafe partial class Module1
     /// The caller takes ownership, and clearing offset 4 keeps FreeBuffer52Wr from freeing the node
     /// again.
     /// </summary>
-    internal static std.IteratorLarge* DetachBuffer52Wr(std.wr* self)
+    internal static std.IteratorLarge* DetachBuffer52Wr(std.Buffer52Wr* self)
     {
         std.IteratorLarge* result = *(std.IteratorLarge**)((byte*)self + 4);
         *(int*)((byte*)self + 4) = 0;
         return result;
     }
 
-    internal static std.wr* InitBuffer52Wr(std.wr* self, std.AllocatorLarge* _Al_)
+    internal static std.Buffer52Wr* InitBuffer52Wr(std.Buffer52Wr* self, std.AllocatorLarge* _Al_)
     {
         *(std.AllocatorLarge**)self = _Al_;
         *(int*)((byte*)self + 4) = 0;
@@ -124,12 +124,12 @@ internal unsafe partial class Module1
     /// <summary>
     /// This is the same ownership rule as FreeBuffer52Wr, for nodes from AllocateNodes52Rf.
     /// </summary>
-    internal static void FreeBuffer52Ws(std.ws* self)
+    internal static void FreeBuffer52Ws(std.Buffer52Ws* self)
     {
-        uint num = *(uint*)((byte*)self + 4);
-        if (num != 0)
+        uint node = *(uint*)((byte*)self + 4);
+        if (node != 0)
         {
-            delete((void*)num, 52u);
+            delete((void*)node, 52u);
         }
     }
 
@@ -137,7 +137,7 @@ internal unsafe partial class Module1
     /// Offset 4 is cleared before allocating one 52-byte node from the allocator stored at offset
     /// 0.
     /// </summary>
-    internal static void ReserveOneElement52Ws(std.ws* self)
+    internal static void ReserveOneElement52Ws(std.Buffer52Ws* self)
     {
         *(int*)((byte*)self + 4) = 0;
         *(std.IteratorMedium**)((byte*)self + 4) = AllocateNodes52Rf(*(std.AllocatorMedium**)self, 1u);
@@ -147,14 +147,14 @@ internal unsafe partial class Module1
     /// The caller owns the returned node, and the cleared slot makes a later FreeBuffer52Ws a
     /// no-op.
     /// </summary>
-    internal static std.IteratorMedium* DetachBuffer52Ws(std.ws* self)
+    internal static std.IteratorMedium* DetachBuffer52Ws(std.Buffer52Ws* self)
     {
         std.IteratorMedium* result = *(std.IteratorMedium**)((byte*)self + 4);
         *(int*)((byte*)self + 4) = 0;
         return result;
     }
 
-    internal static std.ws* InitBuffer52Ws(std.ws* self, std.AllocatorMedium* _Al_)
+    internal static std.Buffer52Ws* InitBuffer52Ws(std.Buffer52Ws* self, std.AllocatorMedium* _Al_)
     {
         *(std.AllocatorMedium**)self = _Al_;
         *(int*)((byte*)self + 4) = 0;
@@ -219,8 +219,8 @@ internal unsafe partial class Module1
         {
             ThrowBadArrayLength();
         }
-        uint num = _Count * 52u;
-        void* result = ((num >= 4096) ? AllocateAligned(num) : ((num != 0) ? @new(num) : null));
+        uint bytes = _Count * 52u;
+        void* result = ((bytes >= 4096) ? AllocateAligned(bytes) : ((bytes != 0) ? @new(bytes) : null));
         return (std.IteratorMedium*)result;
     }
 
@@ -241,8 +241,8 @@ internal unsafe partial class Module1
         {
             ThrowBadArrayLength();
         }
-        uint num = _Count * 52u;
-        void* result = ((num >= 4096) ? AllocateAligned(num) : ((num != 0) ? @new(num) : null));
+        uint bytes = _Count * 52u;
+        void* result = ((bytes >= 4096) ? AllocateAligned(bytes) : ((bytes != 0) ? @new(bytes) : null));
         return (std.IteratorLarge*)result;
     }
 
@@ -264,8 +264,8 @@ internal unsafe partial class Module1
         {
             ThrowBadArrayLength();
         }
-        uint num = _Count * 44u;
-        void* result = ((num >= 4096) ? AllocateAligned(num) : ((num != 0) ? @new(num) : null));
+        uint bytes = _Count * 44u;
+        void* result = ((bytes >= 4096) ? AllocateAligned(bytes) : ((bytes != 0) ? @new(bytes) : null));
         return (std.IteratorSmall*)result;
     }
 
@@ -322,7 +322,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static void MergeNodesRf(std.AllocatorMedium* allocator, std.wg* _Ptr, std.wg* value)
+    internal static void ConstructValueRf(std.AllocatorMedium* allocator, std.wg* _Ptr, std.wg* value)
     {
         ConstructNodeValue(_Ptr, value);
     }
@@ -332,7 +332,7 @@ internal unsafe partial class Module1
         *_Obj = *source;
     }
 
-    internal static void MergeNodesRh(std.AllocatorLarge* allocator, std.wh* _Ptr, std.wh* value)
+    internal static void ConstructValueRh(std.AllocatorLarge* allocator, std.wh* _Ptr, std.wh* value)
     {
         ConstructNodeValue(_Ptr, value);
     }
@@ -347,7 +347,7 @@ internal unsafe partial class Module1
         *_Obj = *source;
     }
 
-    internal static void MergeNodesRq(std.rq* allocator, std.vp* _Ptr, std.vp* value)
+    internal static void ConstructValueRq(std.rq* allocator, std.vp* _Ptr, std.vp* value)
     {
         ConstructNodeValue(_Ptr, value);
     }
@@ -409,35 +409,35 @@ internal unsafe partial class Module1
     /// </summary>
     internal static std.IteratorMedium* CreateHeadRf(std.AllocatorMedium* _Al)
     {
-        std.IteratorMedium* ptr = AllocateNodes52Rf(_Al, 1u);
-        *(std.IteratorMedium**)ptr = ptr;
-        *(std.IteratorMedium**)((byte*)ptr + 4) = ptr;
-        *(std.IteratorMedium**)((byte*)ptr + 8) = ptr;
-        *((sbyte*)ptr + 12) = 1;
-        *((sbyte*)ptr + 13) = 1;
-        return ptr;
+        std.IteratorMedium* head = AllocateNodes52Rf(_Al, 1u);
+        *(std.IteratorMedium**)head = head;
+        *(std.IteratorMedium**)((byte*)head + 4) = head;
+        *(std.IteratorMedium**)((byte*)head + 8) = head;
+        *((sbyte*)head + 12) = 1;
+        *((sbyte*)head + 13) = 1;
+        return head;
     }
 
     internal static std.IteratorLarge* CreateHeadRh(std.AllocatorLarge* _Al)
     {
-        std.IteratorLarge* ptr = AllocateNodes52Rh(_Al, 1u);
-        *(std.IteratorLarge**)ptr = ptr;
-        *(std.IteratorLarge**)((byte*)ptr + 4) = ptr;
-        *(std.IteratorLarge**)((byte*)ptr + 8) = ptr;
-        *((sbyte*)ptr + 12) = 1;
-        *((sbyte*)ptr + 13) = 1;
-        return ptr;
+        std.IteratorLarge* head = AllocateNodes52Rh(_Al, 1u);
+        *(std.IteratorLarge**)head = head;
+        *(std.IteratorLarge**)((byte*)head + 4) = head;
+        *(std.IteratorLarge**)((byte*)head + 8) = head;
+        *((sbyte*)head + 12) = 1;
+        *((sbyte*)head + 13) = 1;
+        return head;
     }
 
     internal static std.IteratorSmall* CreateHeadRn(std.AllocatorSmall* _Al)
     {
-        std.IteratorSmall* ptr = AllocateNodes44Rn(_Al, 1u);
-        *(std.IteratorSmall**)ptr = ptr;
-        *(std.IteratorSmall**)((byte*)ptr + 4) = ptr;
-        *(std.IteratorSmall**)((byte*)ptr + 8) = ptr;
-        *((sbyte*)ptr + 12) = 1;
-        *((sbyte*)ptr + 13) = 1;
-        return ptr;
+        std.IteratorSmall* head = AllocateNodes44Rn(_Al, 1u);
+        *(std.IteratorSmall**)head = head;
+        *(std.IteratorSmall**)((byte*)head + 4) = head;
+        *(std.IteratorSmall**)((byte*)head + 8) = head;
+        *((sbyte*)head + 12) = 1;
+        *((sbyte*)head + 13) = 1;
+        return head;
     }
 
     /// <summary>
@@ -445,13 +445,13 @@ internal unsafe partial class Module1
     /// </summary>
     internal static std.so* CreateHeadRq(std.rq* _Al)
     {
-        std.so* ptr = AllocateNodesRq(_Al, 1u);
-        *(std.so**)ptr = ptr;
-        *(std.so**)((byte*)ptr + 4) = ptr;
-        *(std.so**)((byte*)ptr + 8) = ptr;
-        *((sbyte*)ptr + 12) = 1;
-        *((sbyte*)ptr + 13) = 1;
-        return ptr;
+        std.so* head = AllocateNodesRq(_Al, 1u);
+        *(std.so**)head = head;
+        *(std.so**)((byte*)head + 4) = head;
+        *(std.so**)((byte*)head + 8) = head;
+        *((sbyte*)head + 12) = 1;
+        *((sbyte*)head + 13) = 1;
+        return head;
     }
 
     /// <summary>
@@ -460,10 +460,10 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void FreeTreeWt(std.wt* self)
     {
-        uint num = *(uint*)self;
-        if (num != 0)
+        uint block = *(uint*)self;
+        if (block != 0)
         {
-            DestroyBlock(num);
+            DestroyBlock(block);
         }
     }
 
@@ -479,10 +479,10 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void ReserveFloats(std.MemoryBlock* self, uint _Newcapacity)
     {
-        float* ptr = AllocateFloats((std.wk*)self, _Newcapacity);
-        *(float**)self = ptr;
-        *(float**)((byte*)self + 4) = ptr;
-        *(float**)((byte*)self + 8) = ptr + _Newcapacity;
+        float* storage = AllocateFloats((std.wk*)self, _Newcapacity);
+        *(float**)self = storage;
+        *(float**)((byte*)self + 4) = storage;
+        *(float**)((byte*)self + 8) = storage + _Newcapacity;
     }
 
     internal static std.wk* AsWkSame(std.wk* self, std.wk* _Al)
@@ -509,8 +509,8 @@ internal unsafe partial class Module1
         {
             ThrowBadArrayLength();
         }
-        uint num = _Count * 4;
-        void* result = ((num >= 4096) ? AllocateAligned(num) : ((num != 0) ? @new(num) : null));
+        uint bytes = _Count * 4;
+        void* result = ((bytes >= 4096) ? AllocateAligned(bytes) : ((bytes != 0) ? @new(bytes) : null));
         return (float*)result;
     }
 
@@ -612,9 +612,9 @@ internal unsafe partial class Module1
     /// </summary>
     internal static float* MoveFloatsBackward(std.MemoryBlock* self, float* _First, float* _Last, float* _Dest)
     {
-        int num = (int)((byte*)_Last - (byte*)_First);
-        memmove(_Dest, _First, (uint)num);
-        return (float*)((byte*)_Dest + (num >> 2) * 4);
+        int bytes = (int)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, (uint)bytes);
+        return (float*)((byte*)_Dest + (bytes >> 2) * 4);
     }
 
     internal static std.KeyValue* CopyFdRange(std.fo* self, std.KeyValue* _First, std.KeyValue* _Last, std.KeyValue* _Dest)
@@ -700,9 +700,9 @@ internal unsafe partial class Module1
 
     internal static float* CopyFloatsAligned(float* _First, float* _Last, float* _Dest, std.wk* _Al)
     {
-        int num = (int)((byte*)_Last - (byte*)_First);
-        memmove(_Dest, _First, (uint)num);
-        return (float*)((byte*)_Dest + (num >> 2) * 4);
+        int bytes = (int)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, (uint)bytes);
+        return (float*)((byte*)_Dest + (bytes >> 2) * 4);
     }
 
     internal static float* GetFloatPointer(float** _It)
@@ -721,9 +721,9 @@ internal unsafe partial class Module1
     /// </summary>
     internal static float* MoveFloatsForward(float* _First, float* _Last, float* _Dest)
     {
-        uint num = (uint)((byte*)_Last - (byte*)_First);
-        memmove(_Dest, _First, num);
-        return (float*)((byte*)_Dest + num);
+        uint bytes = (uint)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, bytes);
+        return (float*)((byte*)_Dest + bytes);
     }
 
     internal static std.KeyValue* AsFdArg(std.KeyValue* _Arg)
@@ -778,16 +778,16 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void ReleaseProjector(gt_projector* self)
     {
-        uint num = *(uint*)self;
-        if (num != 0)
+        uint first = *(uint*)self;
+        if (first != 0)
         {
-            delete((void*)num, 2u);
+            delete((void*)first, 2u);
             *(int*)self = 0;
         }
-        uint num2 = *(uint*)((byte*)self + 4);
-        if (num2 != 0)
+        uint second = *(uint*)((byte*)self + 4);
+        if (second != 0)
         {
-            delete((void*)num2, 1u);
+            delete((void*)second, 1u);
             *(int*)((byte*)self + 4) = 0;
         }
     }
@@ -915,14 +915,14 @@ internal unsafe partial class Module1
     /// </summary>
     internal static uint GrowElemCapacity(std.ym* self, uint _Newsize)
     {
-        uint num = (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 12);
-        uint num2 = num >> 1;
-        if (num > 357913941 - num2)
+        uint capacity = (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 12);
+        uint half = capacity >> 1;
+        if (capacity > 357913941 - half)
         {
             return 357913941u;
         }
-        uint num3 = num2 + num;
-        return (num3 < _Newsize) ? _Newsize : num3;
+        uint grown = half + capacity;
+        return (grown < _Newsize) ? _Newsize : grown;
     }
 
     internal static void CopyElems(std.ym* self, invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest)
@@ -936,9 +936,9 @@ internal unsafe partial class Module1
     /// </summary>
     internal static invalid_value.elem* CopyElemsReturnEnd(std.ym* self, invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest)
     {
-        int num = (int)((byte*)_Last - (byte*)_First);
-        memmove(_Dest, _First, (uint)num);
-        return (invalid_value.elem*)((byte*)_Dest + num / 12 * 12);
+        int bytes = (int)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, (uint)bytes);
+        return (invalid_value.elem*)((byte*)_Dest + bytes / 12 * 12);
     }
 
     internal static uint MaxElemCount(std.ym* self)
@@ -956,8 +956,8 @@ internal unsafe partial class Module1
         {
             ThrowBadArrayLength();
         }
-        uint num = _Count * 12u;
-        void* result = ((num >= 4096) ? AllocateAligned(num) : ((num != 0) ? @new(num) : null));
+        uint bytes = _Count * 12u;
+        void* result = ((bytes >= 4096) ? AllocateAligned(bytes) : ((bytes != 0) ? @new(bytes) : null));
         return (invalid_value.elem*)result;
     }
 
@@ -996,9 +996,9 @@ internal unsafe partial class Module1
 
     internal static invalid_value.elem* MoveElemsReturnEnd(invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest, std.yn* _Al)
     {
-        int num = (int)((byte*)_Last - (byte*)_First);
-        memmove(_Dest, _First, (uint)num);
-        return (invalid_value.elem*)((byte*)_Dest + num / 12 * 12);
+        int bytes = (int)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, (uint)bytes);
+        return (invalid_value.elem*)((byte*)_Dest + bytes / 12 * 12);
     }
 
     internal static invalid_value.elem* GetElemPointer(invalid_value.elem** _It)
@@ -1020,9 +1020,9 @@ internal unsafe partial class Module1
 
     internal static invalid_value.elem* MoveElemsEnd(invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest)
     {
-        uint num = (uint)((byte*)_Last - (byte*)_First);
-        memmove(_Dest, _First, num);
-        return (invalid_value.elem*)((byte*)_Dest + num);
+        uint bytes = (uint)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, bytes);
+        return (invalid_value.elem*)((byte*)_Dest + bytes);
     }
 
     internal static void* AllocatePlacement(uint size, void* _Where, q.__clr_placement_new_t tag)
@@ -1068,12 +1068,12 @@ internal unsafe partial class Module1
     /// </summary>
     internal static ulong* GetUlongAt(std.VectorBuffer* self, uint _Pos)
     {
-        ulong* ptr = *(ulong**)self;
-        if (_Pos >= (uint)(*(ulong**)((byte*)self + 4) - ptr))
+        ulong* first = *(ulong**)self;
+        if (_Pos >= (uint)(*(ulong**)((byte*)self + 4) - first))
         {
             ThrowInvalidSubscript();
         }
-        return ptr + _Pos;
+        return first + _Pos;
     }
 
     /// <summary>
@@ -1141,10 +1141,10 @@ internal unsafe partial class Module1
 
     internal static void FreeZd(std.zd* self)
     {
-        uint num = *(uint*)self;
-        if (num != 0)
+        uint vector = *(uint*)self;
+        if (vector != 0)
         {
-            TidyUlongs(num);
+            TidyUlongs(vector);
         }
     }
 
@@ -1174,10 +1174,10 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void ReserveUlongs(std.VectorBuffer* self, uint _Newcapacity)
     {
-        ulong* ptr = AllocateUlongs((std.Allocator*)self, _Newcapacity);
-        *(ulong**)self = ptr;
-        *(ulong**)((byte*)self + 4) = ptr;
-        *(ulong**)((byte*)self + 8) = ptr + _Newcapacity;
+        ulong* storage = AllocateUlongs((std.Allocator*)self, _Newcapacity);
+        *(ulong**)self = storage;
+        *(ulong**)((byte*)self + 4) = storage;
+        *(ulong**)((byte*)self + 8) = storage + _Newcapacity;
     }
 
     /// <summary>
@@ -1250,8 +1250,8 @@ internal unsafe partial class Module1
         {
             ThrowBadArrayLength();
         }
-        uint num = _Count * 8;
-        void* result = ((num >= 4096) ? AllocateAligned(num) : ((num != 0) ? @new(num) : null));
+        uint bytes = _Count * 8;
+        void* result = ((bytes >= 4096) ? AllocateAligned(bytes) : ((bytes != 0) ? @new(bytes) : null));
         return (ulong*)result;
     }
 
@@ -1286,16 +1286,16 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void AppendUlongRange(std.VectorBuffer* self, ulong* _First, ulong* _Last, std.forward_iterator_tag tag)
     {
-        int num = (int)((byte*)_Last - (byte*)_First);
-        uint num2 = (uint)(num >> 3);
-        if (num2 > (uint)(*(ulong**)((byte*)self + 8) - *(ulong**)self))
+        int bytes = (int)((byte*)_Last - (byte*)_First);
+        uint count = (uint)(bytes >> 3);
+        if (count > (uint)(*(ulong**)((byte*)self + 8) - *(ulong**)self))
         {
-            ClearAndReserveUlongs(self, num2);
+            ClearAndReserveUlongs(self, count);
         }
-        ulong* ptr = *(ulong**)self;
-        uint num4 = (uint)num;
-        memmove(ptr, _First, num4);
-        *(ulong**)((byte*)self + 4) = (ulong*)((byte*)ptr + num4);
+        ulong* first = *(ulong**)self;
+        uint length = (uint)bytes;
+        memmove(first, _First, length);
+        *(ulong**)((byte*)self + 4) = (ulong*)((byte*)first + length);
     }
 
     internal static std.Allocator* AsZcArg(std.Allocator* _Arg)
@@ -1317,8 +1317,8 @@ internal unsafe partial class Module1
     /// </summary>
     internal static ulong* CopyUlongs(std.VectorBuffer* self, ulong* _First, ulong* _Last, ulong* _Dest)
     {
-        int num = (int)((byte*)_Last - (byte*)_First);
-        memmove(_Dest, _First, (uint)num);
-        return (ulong*)((byte*)_Dest + (num >> 3) * 8);
+        int bytes = (int)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, (uint)bytes);
+        return (ulong*)((byte*)_Dest + (bytes >> 3) * 8);
     }
 }

@@ -131,13 +131,10 @@ namespace std
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct NodeSentinelWide { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct NodeHandleSmall { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct NodeHandleWide { }
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wq { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Buffer44 { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Buffer44Owner { }
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wr { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Buffer52Wr { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Buffer52WrOwner { }
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ws { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Buffer52Ws { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Buffer52WsOwner { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct NodeOwner { }

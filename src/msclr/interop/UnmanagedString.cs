@@ -13,8 +13,7 @@ namespace msclr.interop
 		/// </summary>
 		public unsafe UnmanagedString(char** _to_object, string _from_object)
 		{
-			IntPtr ip = Marshal.StringToHGlobalUni(_from_object);
-			_ip = ip;
+			_ip = Marshal.StringToHGlobalUni(_from_object);
 			*_to_object = (char*)_ip.ToPointer();
 		}
 
