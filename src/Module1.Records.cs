@@ -644,7 +644,7 @@ internal partial class Module1
     delete ((void *) _Ptr, 52u);
   }
 
-  internal unsafe static void SwapWjNoop (std.MemoryBlock **_First, std.MemoryBlock **_Last)
+  internal unsafe static void SwapBlocksNoop (std.MemoryBlock **_First, std.MemoryBlock **_Last)
   {
   }
 
@@ -1159,10 +1159,10 @@ internal partial class Module1
     (int) (((nint) _Last - (nint) _First) / 12);
 
   internal unsafe static std.MemoryBlock *
-  OffsetWj (std.MemoryBlock *_First, int _Off) => (std.MemoryBlock *) (_Off * 12 + (nint) _First);
+  OffsetBlock (std.MemoryBlock *_First, int _Off) => (std.MemoryBlock *) (_Off * 12 + (nint) _First);
 
   internal unsafe static std.MemoryBlock *
-  CopyWjRange (std.MemoryBlock *_First, std.MemoryBlock *_Last, std.MemoryBlock *_Dest)
+  CopyBlockRange (std.MemoryBlock *_First, std.MemoryBlock *_Last, std.MemoryBlock *_Dest)
   {
     if (_First != _Last)
       {
@@ -1179,7 +1179,7 @@ internal partial class Module1
   }
 
   internal unsafe static std.MemoryBlock *
-  CopyWjRangeWithAllocator (std.BlockListBase *_This, std.MemoryBlock *_First,
+  CopyBlockRangeWithAllocator (std.BlockListBase *_This, std.MemoryBlock *_First,
                             std.MemoryBlock *_Last, std.MemoryBlock *_Dest)
   {
     var _Res = CopyBlocksUninitialized (_First, _Last, _Dest, (std.BlockAllocatorRef *) _This);

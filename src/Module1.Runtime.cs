@@ -144,35 +144,35 @@ internal unsafe partial class Module1
     internal static void EraseHead(std.TreeScaffoldH* self, std.TreeValueH* al) { EraseTree(self); }
 
     /// <summary>Copy-constructs a 36-byte node value: the string key and the 12 bytes after it.</summary>
-    internal static std.wg* ConstructNodeValue(std.wg* dst, std.wg* src)
+    internal static std.TreeValueRf* ConstructNodeValue(std.TreeValueRf* dst, std.TreeValueRf* src)
     {
         CopyKeyValue((std.KeyValue*)dst, (std.KeyValue*)src);
         memmove((byte*)dst + 24, (byte*)src + 24, 12u);
         return dst;
     }
 
-    internal static std.wh* ConstructNodeValue(std.wh* dst, std.wh* src)
+    internal static std.TreeValueRh* ConstructNodeValue(std.TreeValueRh* dst, std.TreeValueRh* src)
     {
-        ConstructNodeValue((std.wg*)dst, (std.wg*)src);
+        ConstructNodeValue((std.TreeValueRf*)dst, (std.TreeValueRf*)src);
         return dst;
     }
 
     /// <summary>The Rq value begins with its string key; that is all of it that is known.</summary>
-    internal static std.vp* ConstructNodeValue(std.vp* dst, std.vp* src)
+    internal static std.TreeValueRq* ConstructNodeValue(std.TreeValueRq* dst, std.TreeValueRq* src)
     {
         CopyKeyValue((std.KeyValue*)dst, (std.KeyValue*)src);
         return dst;
     }
 
-    internal static std.so* AllocateNodesRq(std.rq* al, uint n)
+    internal static std.TreeNodeRq* AllocateNodesRq(std.NodeAllocatorRq* al, uint n)
     {
-        uint size = 16u + (uint)sizeof(std.vp);
+        uint size = 16u + (uint)sizeof(std.TreeValueRq);
         if (n > 0xFFFFFFFFu / size)
         {
             ThrowBadArrayLength();
         }
         uint bytes = n * size;
-        return (std.so*)(bytes >= 4096 ? AllocateAligned(bytes) : bytes != 0 ? @new(bytes) : null);
+        return (std.TreeNodeRq*)(bytes >= 4096 ? AllocateAligned(bytes) : bytes != 0 ? @new(bytes) : null);
     }
 
     internal static void FreeTreeNode(std.ChunkListNode* al, std.TreeNode* node)
@@ -289,7 +289,7 @@ internal unsafe partial class Module1
             if (bytes > (uint)(End(dst) - First(dst)))
             {
                 DestroyBlock(dst);
-                float* storage = AllocateFloats((std.wk*)dst, bytes / 4);
+                float* storage = AllocateFloats((std.FloatAllocator*)dst, bytes / 4);
                 SetVector(dst, storage, storage, (byte*)storage + bytes);
             }
             memmove(First(dst), First(src), bytes);
@@ -305,7 +305,7 @@ internal unsafe partial class Module1
         {
             for (; first != last; ++first, ++dest)
             {
-                CopyVectorBytes(dest, first, AllocateFloats((std.wk*)dest, (uint)(Last(first) - First(first)) / 4));
+                CopyVectorBytes(dest, first, AllocateFloats((std.FloatAllocator*)dest, (uint)(Last(first) - First(first)) / 4));
             }
         }
         catch
@@ -651,7 +651,7 @@ internal unsafe partial class Module1
     }
 
     // vector<invalid_value::elem>
-    internal static invalid_value.elem* EmplaceElemBack(std.ym* self, invalid_value.elem* val)
+    internal static invalid_value.elem* EmplaceElemBack(std.ElemVector* self, invalid_value.elem* val)
     {
         if (Last(self) == End(self))
         {
@@ -661,7 +661,7 @@ internal unsafe partial class Module1
                 ThrowVectorTooLong();
             }
             uint cap = GrowElemCapacity(self, size + 1);
-            invalid_value.elem* storage = AllocateElems((std.yn*)self, cap);
+            invalid_value.elem* storage = AllocateElems((std.ElemAllocator*)self, cap);
             memmove(storage, First(self), size * 12);
             TidyVector(self);
             SetVector(self, storage, storage + size, storage + cap);
@@ -672,7 +672,7 @@ internal unsafe partial class Module1
         return slot;
     }
 
-    internal static void TidyElems(std.ym* self)
+    internal static void TidyElems(std.ElemVector* self)
     {
         TidyVector(self);
     }
@@ -770,7 +770,7 @@ internal unsafe partial class Module1
         return ln < rn ? -1 : ln > rn ? 1 : 0;
     }
 
-    internal static std.KeyValue* CopyKeyValuesUninitialized(std.KeyValue* first, std.KeyValue* last, std.KeyValue* dest, std.gy* al)
+    internal static std.KeyValue* CopyKeyValuesUninitialized(std.KeyValue* first, std.KeyValue* last, std.KeyValue* dest, std.KeyValueAllocator* al)
     {
         for (; first != last; ++first, ++dest)
         {
@@ -786,7 +786,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>getline: this program has no native input stream to read from.</summary>
-    internal static std.fs* ReadStreamToken(std.fs* stream, std.KeyValue* s, sbyte delim)
+    internal static std.istream* ReadStreamToken(std.istream* stream, std.KeyValue* s, sbyte delim)
     {
         throw new NotSupportedException("no native input stream");
     }
@@ -803,7 +803,7 @@ internal unsafe partial class Module1
     /// <summary>spinfo::hdfParam_t copy: its string, then the 12 bytes after it.</summary>
     internal static spinfo.hdfParam_t* CopyHdfParam(spinfo.hdfParam_t* dst, spinfo.hdfParam_t* src)
     {
-        ConstructNodeValue((std.wg*)dst, (std.wg*)src);
+        ConstructNodeValue((std.TreeValueRf*)dst, (std.TreeValueRf*)src);
         return dst;
     }
 

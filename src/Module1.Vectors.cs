@@ -311,7 +311,7 @@ internal partial class Module1
         *(int*)((byte*)_Right + 8) = 0;
     }
 
-    internal static unsafe FloatAllocator* IdentityWk(FloatAllocator* _Arg)
+    internal static unsafe FloatAllocator* IdentityFloatAllocator(FloatAllocator* _Arg)
     {
         return _Arg;
     }

@@ -14,12 +14,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static std.wg* AsWgPointer(std.wg* _Arg)
+    internal static std.TreeValueRf* AsTreeValueRfPointer(std.TreeValueRf* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.wh* AsWhPointer(std.wh* _Arg)
+    internal static std.TreeValueRh* AsTreeValueRhPointer(std.TreeValueRh* _Arg)
     {
         return _Arg;
     }
@@ -29,7 +29,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static std.vp* AsVpPointer(std.vp* _Arg)
+    internal static std.TreeValueRq* AsTreeValueRqPointer(std.TreeValueRq* _Arg)
     {
         return _Arg;
     }
@@ -194,7 +194,7 @@ internal unsafe partial class Module1
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
-        *(std.so**)self = CreateHeadRq((std.rq*)self);
+        *(std.TreeNodeRq**)self = CreateHeadRq((std.NodeAllocatorRq*)self);
         return self;
     }
 
@@ -273,7 +273,7 @@ internal unsafe partial class Module1
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
-        *(std.so**)self = CreateHeadRq((std.rq*)self);
+        *(std.TreeNodeRq**)self = CreateHeadRq((std.NodeAllocatorRq*)self);
         return self;
     }
 
@@ -294,7 +294,7 @@ internal unsafe partial class Module1
 
     internal static void InitHeadRq(std.ps* self)
     {
-        *(std.so**)self = CreateHeadRq((std.rq*)self);
+        *(std.TreeNodeRq**)self = CreateHeadRq((std.NodeAllocatorRq*)self);
     }
 
     internal static std.vb* AsVbPointer(std.vb* _Arg)
@@ -322,7 +322,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static void ConstructValueRf(std.AllocatorMedium* allocator, std.wg* _Ptr, std.wg* value)
+    internal static void ConstructValueRf(std.AllocatorMedium* allocator, std.TreeValueRf* _Ptr, std.TreeValueRf* value)
     {
         ConstructNodeValue(_Ptr, value);
     }
@@ -332,7 +332,7 @@ internal unsafe partial class Module1
         *_Obj = *source;
     }
 
-    internal static void ConstructValueRh(std.AllocatorLarge* allocator, std.wh* _Ptr, std.wh* value)
+    internal static void ConstructValueRh(std.AllocatorLarge* allocator, std.TreeValueRh* _Ptr, std.TreeValueRh* value)
     {
         ConstructNodeValue(_Ptr, value);
     }
@@ -347,7 +347,7 @@ internal unsafe partial class Module1
         *_Obj = *source;
     }
 
-    internal static void ConstructValueRq(std.rq* allocator, std.vp* _Ptr, std.vp* value)
+    internal static void ConstructValueRq(std.NodeAllocatorRq* allocator, std.TreeValueRq* _Ptr, std.TreeValueRq* value)
     {
         ConstructNodeValue(_Ptr, value);
     }
@@ -443,12 +443,12 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same sentinel layout as CreateHeadRf, with the node taken from AllocateNodesRq instead.
     /// </summary>
-    internal static std.so* CreateHeadRq(std.rq* _Al)
+    internal static std.TreeNodeRq* CreateHeadRq(std.NodeAllocatorRq* _Al)
     {
-        std.so* head = AllocateNodesRq(_Al, 1u);
-        *(std.so**)head = head;
-        *(std.so**)((byte*)head + 4) = head;
-        *(std.so**)((byte*)head + 8) = head;
+        std.TreeNodeRq* head = AllocateNodesRq(_Al, 1u);
+        *(std.TreeNodeRq**)head = head;
+        *(std.TreeNodeRq**)((byte*)head + 4) = head;
+        *(std.TreeNodeRq**)((byte*)head + 8) = head;
         *((sbyte*)head + 12) = 1;
         *((sbyte*)head + 13) = 1;
         return head;
@@ -467,9 +467,9 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static std.wk* AsWkFromWj(std.MemoryBlock* self)
+    internal static std.FloatAllocator* AsFloatAllocatorFromBlock(std.MemoryBlock* self)
     {
-        return (std.wk*)self;
+        return (std.FloatAllocator*)self;
     }
 
     /// <summary>
@@ -479,31 +479,31 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void ReserveFloats(std.MemoryBlock* self, uint _Newcapacity)
     {
-        float* storage = AllocateFloats((std.wk*)self, _Newcapacity);
+        float* storage = AllocateFloats((std.FloatAllocator*)self, _Newcapacity);
         *(float**)self = storage;
         *(float**)((byte*)self + 4) = storage;
         *(float**)((byte*)self + 8) = storage + _Newcapacity;
     }
 
-    internal static std.wk* AsWkSame(std.wk* self, std.wk* _Al)
+    internal static std.FloatAllocator* AsFloatAllocatorSame(std.FloatAllocator* self, std.FloatAllocator* _Al)
     {
         return self;
     }
 
-    internal static std.gy* AsGySame(std.gy* self, std.gy* _Al)
+    internal static std.KeyValueAllocator* AsKeyValueAllocatorSame(std.KeyValueAllocator* self, std.KeyValueAllocator* _Al)
     {
         return self;
     }
 
-    internal static std.wk* AsWkFromWl(std.wl* self)
+    internal static std.FloatAllocator* AsFloatAllocatorFromWl(std.wl* self)
     {
-        return (std.wk*)self;
+        return (std.FloatAllocator*)self;
     }
 
     /// <summary>
     /// 1073741823 is the largest count with count * 4 under 2^32. A zero count returns null.
     /// </summary>
-    internal static float* AllocateFloats(std.wk* self, uint _Count)
+    internal static float* AllocateFloats(std.FloatAllocator* self, uint _Count)
     {
         if (_Count > 1073741823u)
         {
@@ -592,12 +592,12 @@ internal unsafe partial class Module1
         *_Obj = *source;
     }
 
-    internal static void CopySoPointer(std.so** _Obj, std.so** source)
+    internal static void CopySoPointer(std.TreeNodeRq** _Obj, std.TreeNodeRq** source)
     {
         *_Obj = *source;
     }
 
-    internal static std.wl* InitFloatVector(std.wl* self, std._One_then_variadic_args_t tag, std.wk* _Val1)
+    internal static std.wl* InitFloatVector(std.wl* self, std._One_then_variadic_args_t tag, std.FloatAllocator* _Val1)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -619,7 +619,7 @@ internal unsafe partial class Module1
 
     internal static std.KeyValue* CopyFdRange(std.fo* self, std.KeyValue* _First, std.KeyValue* _Last, std.KeyValue* _Dest)
     {
-        return CopyKeyValuesUninitialized(_First, _Last, _Dest, (std.gy*)self);
+        return CopyKeyValuesUninitialized(_First, _Last, _Dest, (std.KeyValueAllocator*)self);
     }
 
     internal static std.wv* InitZeroWv(std.wv* self)
@@ -673,7 +673,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.rq* AsRqPointer(std.rq* self)
+    internal static std.NodeAllocatorRq* AsRqPointer(std.NodeAllocatorRq* self)
     {
         return self;
     }
@@ -693,12 +693,12 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static std.wk* AsWkArg(std.wk* _Arg)
+    internal static std.FloatAllocator* AsFloatAllocatorArg(std.FloatAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static float* CopyFloatsAligned(float* _First, float* _Last, float* _Dest, std.wk* _Al)
+    internal static float* CopyFloatsAligned(float* _First, float* _Last, float* _Dest, std.FloatAllocator* _Al)
     {
         int bytes = (int)((byte*)_Last - (byte*)_First);
         memmove(_Dest, _First, (uint)bytes);
@@ -826,32 +826,32 @@ internal unsafe partial class Module1
         return _Where;
     }
 
-    internal static invalid_value.elem* GetElemEnd(std.ym* self)
+    internal static invalid_value.elem* GetElemEnd(std.ElemVector* self)
     {
         return *(invalid_value.elem**)((byte*)self + 4);
     }
 
-    internal static invalid_value.elem* GetElemBegin(std.ym* self)
+    internal static invalid_value.elem* GetElemBegin(std.ElemVector* self)
     {
         return *(invalid_value.elem**)self;
     }
 
-    internal static void ResetElemEnd(std.ym* self)
+    internal static void ResetElemEnd(std.ElemVector* self)
     {
         *(int*)((byte*)self + 4) = *(int*)self;
     }
 
-    internal static void SetElemValue(std.ym* self, invalid_value.elem* _Val)
+    internal static void SetElemValue(std.ElemVector* self, invalid_value.elem* _Val)
     {
         EmplaceElemBack(self, _Val);
     }
 
-    internal static void ClearElems(std.ym* self)
+    internal static void ClearElems(std.ElemVector* self)
     {
         TidyElems(self);
     }
 
-    internal static std.ym* InitEmptyYm(std.ym* self)
+    internal static std.ElemVector* InitEmptyElemVector(std.ElemVector* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -859,22 +859,22 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.yn* AsYnFromYm(std.ym* self)
+    internal static std.ElemAllocator* AsElemAllocatorFromVector(std.ElemVector* self)
     {
-        return (std.yn*)self;
+        return (std.ElemAllocator*)self;
     }
 
-    internal static void CheckElemRangeYm(std.ym* self, invalid_value.elem* _First, invalid_value.elem* _Last)
-    {
-    }
-
-    internal static void ValidateElemRange(std.ym* self, invalid_value.elem* _First, invalid_value.elem* _Last)
+    internal static void CheckElemRange(std.ElemVector* self, invalid_value.elem* _First, invalid_value.elem* _Last)
     {
     }
 
-    internal static std.yn* AsYnFromYo(std.yo* self)
+    internal static void ValidateElemRange(std.ElemVector* self, invalid_value.elem* _First, invalid_value.elem* _Last)
     {
-        return (std.yn*)self;
+    }
+
+    internal static std.ElemAllocator* AsElemAllocatorFromPair(std.ElemVectorPair* self)
+    {
+        return (std.ElemAllocator*)self;
     }
 
     internal static invalid_value.elem* AsElemArg(invalid_value.elem* _Arg)
@@ -887,7 +887,7 @@ internal unsafe partial class Module1
         return _Ptr;
     }
 
-    internal static std.yo* InitEmptyYo(std.yo* self, std._Zero_then_variadic_args_t tag)
+    internal static std.ElemVectorPair* InitEmptyElemVectorPair(std.ElemVectorPair* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -895,7 +895,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void FreeElemRange(invalid_value.elem* _First, invalid_value.elem* _Last, std.yn* _Al)
+    internal static void FreeElemRange(invalid_value.elem* _First, invalid_value.elem* _Last, std.ElemAllocator* _Al)
     {
     }
 
@@ -913,7 +913,7 @@ internal unsafe partial class Module1
     /// 2^32). The check is done before the addition so it cannot wrap. For example, capacity 10
     /// with _Newsize 12 gives 15, and with _Newsize 20 gives 20.
     /// </summary>
-    internal static uint GrowElemCapacity(std.ym* self, uint _Newsize)
+    internal static uint GrowElemCapacity(std.ElemVector* self, uint _Newsize)
     {
         uint capacity = (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 12);
         uint half = capacity >> 1;
@@ -925,7 +925,7 @@ internal unsafe partial class Module1
         return (grown < _Newsize) ? _Newsize : grown;
     }
 
-    internal static void CopyElems(std.ym* self, invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest)
+    internal static void CopyElems(std.ElemVector* self, invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest)
     {
         memmove(_Dest, _First, (uint)((byte*)_Last - (byte*)_First));
     }
@@ -934,14 +934,14 @@ internal unsafe partial class Module1
     /// The end is rounded down to whole 12-byte elements. For example, 36 bytes return _Dest + 3
     /// elements.
     /// </summary>
-    internal static invalid_value.elem* CopyElemsReturnEnd(std.ym* self, invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest)
+    internal static invalid_value.elem* CopyElemsReturnEnd(std.ElemVector* self, invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest)
     {
         int bytes = (int)((byte*)_Last - (byte*)_First);
         memmove(_Dest, _First, (uint)bytes);
         return (invalid_value.elem*)((byte*)_Dest + bytes / 12 * 12);
     }
 
-    internal static uint MaxElemCount(std.ym* self)
+    internal static uint MaxElemCount(std.ElemVector* self)
     {
         return 357913941u;
     }
@@ -950,7 +950,7 @@ internal unsafe partial class Module1
     /// The bound keeps count * 12 within 32 bits. Blocks of 4096 bytes or more go through
     /// AllocateAligned, and a zero count gives null.
     /// </summary>
-    internal static invalid_value.elem* AllocateElems(std.yn* self, uint _Count)
+    internal static invalid_value.elem* AllocateElems(std.ElemAllocator* self, uint _Count)
     {
         if (_Count > 357913941)
         {
@@ -961,17 +961,17 @@ internal unsafe partial class Module1
         return (invalid_value.elem*)result;
     }
 
-    internal static std.yn* AsYnSame(std.yn* self)
+    internal static std.ElemAllocator* AsElemAllocatorSame(std.ElemAllocator* self)
     {
         return self;
     }
 
-    internal static std.yn* AsYnFromYmAlt(std.ym* self)
+    internal static std.ElemAllocator* AsElemAllocatorFromVectorAlt(std.ElemVector* self)
     {
-        return (std.yn*)self;
+        return (std.ElemAllocator*)self;
     }
 
-    internal static void MoveElems(std.ym* self, invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest, std.AllocatorTag tag)
+    internal static void MoveElems(std.ElemVector* self, invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest, std.AllocatorTag tag)
     {
         memmove(_Dest, _First, (uint)((byte*)_Last - (byte*)_First));
     }
@@ -979,22 +979,22 @@ internal unsafe partial class Module1
     /// <summary>
     /// The byte distance to offset 8 is divided by 12, the element size.
     /// </summary>
-    internal static uint GetElemCount(std.ym* self)
+    internal static uint GetElemCount(std.ElemVector* self)
     {
         return (uint)((*(int*)((byte*)self + 8) - *(int*)self) / 12);
     }
 
-    internal static uint MaxAllocElemCount(std.yn* allocator)
+    internal static uint MaxAllocElemCount(std.ElemAllocator* allocator)
     {
         return 357913941u;
     }
 
-    internal static std.yn* AsYnFromYo2(std.yo* self)
+    internal static std.ElemAllocator* AsElemAllocatorFromPair2(std.ElemVectorPair* self)
     {
-        return (std.yn*)self;
+        return (std.ElemAllocator*)self;
     }
 
-    internal static invalid_value.elem* MoveElemsReturnEnd(invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest, std.yn* _Al)
+    internal static invalid_value.elem* MoveElemsReturnEnd(invalid_value.elem* _First, invalid_value.elem* _Last, invalid_value.elem* _Dest, std.ElemAllocator* _Al)
     {
         int bytes = (int)((byte*)_Last - (byte*)_First);
         memmove(_Dest, _First, (uint)bytes);

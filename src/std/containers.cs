@@ -21,14 +21,13 @@ namespace std
 	internal struct AllocatorSmall { }
 	internal struct AllocatorMedium { }
 	internal struct AllocatorLarge { }
-	internal struct rq { }
+	internal struct NodeAllocatorRq { }
 	internal struct NodeAllocator { }
 	internal struct NodeAllocatorWide { }
 	internal struct ChunkListNode { }
-	internal struct wk { }
 	internal struct FloatAllocator { }
-	internal struct gy { }
-	internal struct yn { }
+	internal struct KeyValueAllocator { }
+	internal struct ElemAllocator { }
 	internal struct UintAllocator { }
 	internal struct XValAllocator { }
 	internal struct RecordAllocator { }
@@ -51,9 +50,9 @@ namespace std
 	internal struct TreeValueH { }
 	internal struct wi { }
 	internal struct vo { }
-	internal struct vp { }
-	internal struct so { }
-	internal struct fs { }
+	internal struct TreeValueRq { }
+	internal struct TreeNodeRq { }
+	internal struct istream { }
 	internal struct zb { }
 	internal struct fw { }
 	internal struct fo { }
@@ -159,8 +158,8 @@ namespace std
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct VectorHeader { }
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct VectorCursor { }
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct VectorStorage { }
-	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ym { }
-	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct yo { }
+	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ElemVector { }
+	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ElemVectorPair { }
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct yq { }
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ColorInterpVector { }
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ColorAllocatorHolder { }
@@ -197,8 +196,8 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 36)] internal struct EntryMedium { }
 	[StructLayout(LayoutKind.Sequential, Size = 36)] internal struct EntryLarge { }
-	[StructLayout(LayoutKind.Sequential, Size = 36)] internal struct wg { }
-	[StructLayout(LayoutKind.Sequential, Size = 36)] internal struct wh { }
+	[StructLayout(LayoutKind.Sequential, Size = 36)] internal struct TreeValueRf { }
+	[StructLayout(LayoutKind.Sequential, Size = 36)] internal struct TreeValueRh { }
 
 	[StructLayout(LayoutKind.Sequential, Size = 40)] internal struct EntryWide { }
 
