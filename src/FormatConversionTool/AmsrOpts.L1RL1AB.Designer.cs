@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Web.Script.Serialization;
 using System.Windows.Forms;
 
 

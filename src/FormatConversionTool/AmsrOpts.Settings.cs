@@ -10,12 +10,12 @@ namespace FormatConversionTool {
         /// buttons apart by its sender.
         /// </summary>
         public void SetCbClick(EventHandler h) {
-            btn_cb_L3GD.Click += new System.EventHandler(h);
-            btn_cb_L2Low.Click += new System.EventHandler(h);
-            btn_cb_L3BT.Click += new System.EventHandler(h);
-            btn_cb_L2High.Click += new System.EventHandler(h);
-            btn_cb_L1R.Click += new System.EventHandler(h);
-            btn_cb_L1AB.Click += new System.EventHandler(h);
+            btn_cb_L3GD.Click += h;
+            btn_cb_L2Low.Click += h;
+            btn_cb_L3BT.Click += h;
+            btn_cb_L2High.Click += h;
+            btn_cb_L1R.Click += h;
+            btn_cb_L1AB.Click += h;
         }
         /// <summary>
         /// Ends the layout suspension of the tab and of each product group and its inner panels.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using Microsoft.VisualC;
 using System.Windows.Forms;
 
 namespace FormatConversionTool

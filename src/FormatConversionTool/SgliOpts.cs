@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using Microsoft.VisualC;
 using System.Windows.Forms;
 
 namespace FormatConversionTool
@@ -15,7 +14,7 @@ namespace FormatConversionTool
 		public unsafe spconverter* ConverterPointer;
 		private String prefix = "SGLI";
 		private int idcnt = 0;
-		private int idx = 0;
+		private int offset = 0;
 		/// <summary>
 		/// Every panel created with SuspendLayout is recorded here so InitializeComponent can
 		/// resume them all once building is done.
@@ -49,26 +48,16 @@ namespace FormatConversionTool
 			Text = "GCOM-C";
 			UseVisualStyleBackColor = true;
 
-			var lnd507 = groupBox("L1B", "VNR", SettingType.SGLI_L1B_VNR);
-			Controls.Add(lnd507);
-			var lnd526 = groupBox("L1B", "POL", SettingType.SGLI_L1B_POL);
-			Controls.Add(lnd526);
-			var lnd669 = groupBox("L1B", "IRS", SettingType.SGLI_L1B_IRS);
-			Controls.Add(lnd669);
-			var lnd808 = groupBox("L2", "NWLR", SettingType.SGLI_L2_NWLR);
-			Controls.Add(lnd808);
-			var lnd869 = groupBox("L2", "IWPR", SettingType.SGLI_L2_IWPR);
-			Controls.Add(lnd869);
-			var lnd1058 = groupBox("L2", "SST", SettingType.SGLI_L2_SST);
-			Controls.Add(lnd1058);
-			var lnd1099 = groupBox("L2", "LTOA", SettingType.SGLI_L2_LTOA);
-			Controls.Add(lnd1099);
-			var lnd1141 = groupBox("L2", "RSRF", SettingType.SGLI_L2_RSRF);
-			Controls.Add(lnd1141);
-			var lnd1176 = groupBox("L2", "LST", SettingType.SGLI_L2_LST);
-			Controls.Add(lnd1176);
-			var lnd1213 = groupBox("L2", "CLFG", SettingType.SGLI_L2_CLFG);
-			Controls.Add(lnd1213);
+			Controls.Add(groupBox("L1B", "VNR", SettingType.SGLI_L1B_VNR));
+			Controls.Add(groupBox("L1B", "POL", SettingType.SGLI_L1B_POL));
+			Controls.Add(groupBox("L1B", "IRS", SettingType.SGLI_L1B_IRS));
+			Controls.Add(groupBox("L2", "NWLR", SettingType.SGLI_L2_NWLR));
+			Controls.Add(groupBox("L2", "IWPR", SettingType.SGLI_L2_IWPR));
+			Controls.Add(groupBox("L2", "SST", SettingType.SGLI_L2_SST));
+			Controls.Add(groupBox("L2", "LTOA", SettingType.SGLI_L2_LTOA));
+			Controls.Add(groupBox("L2", "RSRF", SettingType.SGLI_L2_RSRF));
+			Controls.Add(groupBox("L2", "LST", SettingType.SGLI_L2_LST));
+			Controls.Add(groupBox("L2", "CLFG", SettingType.SGLI_L2_CLFG));
 
 			foreach (var c in controls)
 			{
@@ -77,7 +66,7 @@ namespace FormatConversionTool
 		}
 
 		/// <summary>
-		/// Boxes stack vertically: idx carries the running offset, so calling order decides
+		/// Boxes stack vertically: offset is the top of the next box, so calling order decides
 		/// on-screen order.
 		/// </summary>
 		GroupBox groupBox(string lvl, string prd, SettingType type)
@@ -87,7 +76,7 @@ namespace FormatConversionTool
 			controls.Add(group_box);
 			// group_box
 			group_box.Font = new Font("MS UI Gothic", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(128)));
-			group_box.Location = new Point(4, idx + 15);
+			group_box.Location = new Point(4, offset + 15);
 			group_box.Margin = new Padding(2);
 			// idcnt is shared by every generated control, so each name gets a unique number
 			// whatever its kind.
@@ -101,7 +90,7 @@ namespace FormatConversionTool
 			// Box height is the inner table height plus 25 for the caption and borders; the next
 			// box starts 10 pixels further down.
 			int y = table_layout.Size.Height + 25;
-			idx += y + 10;
+			offset += y + 10;
 			group_box.Size = new Size(906, y);
 			group_box.Controls.Add(table_layout);
 
