@@ -5,7 +5,7 @@ namespace FormatConversionTool
 {
     partial class AmsrOpts
     {
-        private void InitializeComponentPart4()
+        private void InitializeL1AB()
         {
             this.tableLayoutPanel51.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 54.23198F));
             this.tableLayoutPanel51.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 45.76802F));

@@ -9,7 +9,7 @@ namespace FormatConversionTool
         /// <summary>
         /// Reads atype and sensor for the group caption, so set them before calling.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeL1RL1AB()
 		{
 			this.tableLayoutPanel12.RowStyles.Add(new RowStyle(SizeType.Percent, 9.090908F));
 			this.tableLayoutPanel12.RowStyles.Add(new RowStyle(SizeType.Percent, 9.090908F));

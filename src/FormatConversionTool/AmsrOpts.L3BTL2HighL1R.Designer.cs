@@ -5,7 +5,7 @@ namespace FormatConversionTool
         /// <summary>
         /// Colour-bar button names embed sidx, so their names differ per sidx value.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeL3BTL2HighL1R()
         {
             chk_L2L_CLW1.AutoSize = true;
             chk_L2L_CLW1.Location = new System.Drawing.Point(193, 2);

@@ -877,9 +877,9 @@ namespace FormatConversionTool
 			this.chk_L2L_SIC1.TabIndex = 16;
 			this.chk_L2L_SIC1.Text = "SIC";
 			this.chk_L2L_SIC1.UseVisualStyleBackColor = true;
-			InitializeComponentPart2();
-			InitializeComponentPart3();
-			InitializeComponentPart4();
+			InitializeL3BTL2HighL1R();
+			InitializeL1RL1AB();
+			InitializeL1AB();
 		}
 	}
 }

@@ -5,23 +5,24 @@ namespace FormatConversionTool
 	public partial class OptionForm
 	{
 		/// <summary>
-		/// The designer's method, in slices: Part1 creates the controls and suspends the panels'
-		/// layout, Part2 lays out the tab control, the GPM tab and the start of the GCOM-W tab, and
-		/// Parts 3 to 8 go on from there; Part8 resumes the layout.
+		/// The designer's method, in order: CreateControls creates the controls and suspends the
+		/// panels' layout, InitializeTabsAndGpm lays out the tab control, the GPM tab and the start
+		/// of the GCOM-W tab, the next ones go on group by group, and InitializeJasmesGlobalButtons
+		/// resumes the layout.
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.InitializeComponentPart1();
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
-			this.InitializeComponentPart6();
-			this.InitializeComponentPart7();
-			this.InitializeComponentPart8();
+			this.CreateControls();
+			this.InitializeTabsAndGpm();
+			this.InitializeGcomwL3GDL2LowL3BT();
+			this.InitializeGcomwL2HighL1R();
+			this.InitializeGcomwL1RL1AB();
+			this.InitializeJasmesGobiThaiJapan();
+			this.InitializeJasmesJapanGlobal();
+			this.InitializeJasmesGlobalButtons();
 		}
 
-		private unsafe void InitializeComponentPart1()
+		private unsafe void CreateControls()
 		{
 			this.tableLayoutPanel11 = new System.Windows.Forms.TableLayoutPanel();
 			this.label26 = new System.Windows.Forms.Label();
@@ -603,7 +604,7 @@ namespace FormatConversionTool
 			this.SuspendLayout();
 		}
 
-		private void InitializeComponentPart2()
+		private void InitializeTabsAndGpm()
 		{
 			// 
 			// tabSatellite

@@ -2,7 +2,7 @@ namespace FormatConversionTool
 {
     public partial class OptionForm : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart5()
+        private void InitializeGcomwL1RL1AB()
         {
             this.chk_r10_18_7GHz_V.Margin = new System.Windows.Forms.Padding(2);
             this.chk_r10_18_7GHz_V.Name = "chk_r10_18_7GHz_V";

@@ -8,7 +8,7 @@ namespace FormatConversionTool
         /// <summary>
         /// Every colour-bar button here shares btnColorbar_Click; sender tells which product group.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeGcomwL2HighL1R()
         {
             this.btn_cb_GCOMW_L3BT.Location = new System.Drawing.Point(200, 3);
             this.btn_cb_GCOMW_L3BT.Name = "btn_cb_GCOMW_L3BT";

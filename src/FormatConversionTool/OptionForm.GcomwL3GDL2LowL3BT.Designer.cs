@@ -7,7 +7,7 @@ namespace FormatConversionTool
 {
 	public partial class OptionForm
 	{
-		private void InitializeComponentPart3()
+		private void InitializeGcomwL3GDL2LowL3BT()
 		{
 			// 
 			// label77

@@ -5,7 +5,7 @@ namespace FormatConversionTool
         /// <summary>
         /// Save and Close close the dialog with OK and Cancel through DialogResult alone.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void InitializeJasmesGlobalButtons()
         {
             txt_G_olst.Location = new System.Drawing.Point(62, 26);
             txt_G_olst.Margin = new System.Windows.Forms.Padding(2);

@@ -2,7 +2,7 @@ namespace FormatConversionTool
 {
     public partial class OptionForm : System.Windows.Forms.Form
     {
-        private unsafe void InitializeComponentPart6()
+        private unsafe void InitializeJasmesGobiThaiJapan()
         {
             this.txt_AB_7_3GHz_V.Size = new System.Drawing.Size(92, 19);
             this.txt_AB_7_3GHz_V.TabIndex = 7;

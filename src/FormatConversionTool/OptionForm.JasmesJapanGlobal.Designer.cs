@@ -2,7 +2,7 @@ namespace FormatConversionTool
 {
     partial class OptionForm
     {
-        private void InitializeComponentPart7()
+        private void InitializeJasmesJapanGlobal()
         {
             //
             // tableLayoutPanel29
