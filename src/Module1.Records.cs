@@ -303,7 +303,7 @@ internal partial class Module1
     return FillUints (_Dest, _Count, _Val, (std.UintAllocator *) _This);
   }
 
-  internal unsafe static std.akj *ResetPointerTriple (std.akj *_This)
+  internal unsafe static std.PointerTriple *ResetPointerTriple (std.PointerTriple *_This)
   {
     *(int *) _This = 0;
     *(int *) ((nint) _This + 4) = 0;

@@ -297,22 +297,22 @@ internal unsafe partial class Module1
         *(std.TreeNodeRq**)self = CreateHeadRq((std.NodeAllocatorRq*)self);
     }
 
-    internal static std.vb* AsVbPointer(std.vb* _Arg)
+    internal static std.KeyTuple* AsKeyTuplePointer(std.KeyTuple* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.KeyValue* GetVbHead(std.vb* _Tuple)
+    internal static std.KeyValue* GetKeyTupleHead(std.KeyTuple* _Tuple)
     {
         return *(std.KeyValue**)_Tuple;
     }
 
-    internal static std.vf* AsVfPointer(std.vf* _Arg)
+    internal static std.SettingTypeTuple* AsSettingTypeTuplePointer(std.SettingTypeTuple* _Arg)
     {
         return _Arg;
     }
 
-    internal static SettingType* GetVfTypeHandle(std.vf* _Tuple)
+    internal static SettingType* GetSettingTypeTupleHead(std.SettingTypeTuple* _Tuple)
     {
         return *(SettingType**)_Tuple;
     }
@@ -458,7 +458,7 @@ internal unsafe partial class Module1
     /// A zero first word means nothing is owned, so DestroyBlock is only called on a stored
     /// pointer.
     /// </summary>
-    internal static void FreeTreeWt(std.wt* self)
+    internal static void DisposeBlockGuard(std.BlockGuard* self)
     {
         uint block = *(uint*)self;
         if (block != 0)
@@ -495,7 +495,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.FloatAllocator* AsFloatAllocatorFromWl(std.wl* self)
+    internal static std.FloatAllocator* AsFloatAllocatorFromPair(std.FloatVectorPair* self)
     {
         return (std.FloatAllocator*)self;
     }
@@ -597,7 +597,7 @@ internal unsafe partial class Module1
         *_Obj = *source;
     }
 
-    internal static std.wl* InitFloatVector(std.wl* self, std._One_then_variadic_args_t tag, std.FloatAllocator* _Val1)
+    internal static std.FloatVectorPair* InitFloatVector(std.FloatVectorPair* self, std._One_then_variadic_args_t tag, std.FloatAllocator* _Val1)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -617,7 +617,7 @@ internal unsafe partial class Module1
         return (float*)((byte*)_Dest + (bytes >> 2) * 4);
     }
 
-    internal static std.KeyValue* CopyFdRange(std.fo* self, std.KeyValue* _First, std.KeyValue* _Last, std.KeyValue* _Dest)
+    internal static std.KeyValue* CopyKeyValueRange(std.KeyValueVector* self, std.KeyValue* _First, std.KeyValue* _Last, std.KeyValue* _Dest)
     {
         return CopyKeyValuesUninitialized(_First, _Last, _Dest, (std.KeyValueAllocator*)self);
     }
@@ -726,7 +726,7 @@ internal unsafe partial class Module1
         return (float*)((byte*)_Dest + bytes);
     }
 
-    internal static std.KeyValue* AsFdArg(std.KeyValue* _Arg)
+    internal static std.KeyValue* AsKeyValueArg(std.KeyValue* _Arg)
     {
         return _Arg;
     }
@@ -1055,7 +1055,7 @@ internal unsafe partial class Module1
         return (uint)(*(float**)((byte*)self + 4) - *(float**)self);
     }
 
-    internal static std.ys* InitUlongRange(std.ys* self, ulong* _First_arg, ulong* _Last_arg)
+    internal static std.UlongRange* InitUlongRange(std.UlongRange* self, ulong* _First_arg, ulong* _Last_arg)
     {
         *(ulong**)self = _First_arg;
         *(ulong**)((byte*)self + 4) = _Last_arg;
@@ -1139,7 +1139,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void FreeZd(std.zd* self)
+    internal static void DisposeUlongVectorGuard(std.UlongVectorGuard* self)
     {
         uint vector = *(uint*)self;
         if (vector != 0)
@@ -1148,12 +1148,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static ulong* GetYsEnd(std.ys* self)
+    internal static ulong* GetUlongRangeEnd(std.UlongRange* self)
     {
         return *(ulong**)((byte*)self + 4);
     }
 
-    internal static ulong* GetYsBegin(std.ys* self)
+    internal static ulong* GetUlongRangeBegin(std.UlongRange* self)
     {
         return *(ulong**)self;
     }

@@ -55,7 +55,7 @@ namespace std
 	internal struct istream { }
 	internal struct zb { }
 	internal struct fw { }
-	internal struct fo { }
+	internal struct KeyValueVector { }
 	internal struct BitVectorHolder { }
 
 	// std::string: +0 a 16-byte union of the characters (length up to 15) or a pointer to them,
@@ -63,13 +63,13 @@ namespace std
 	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct KeyValue { }
 
 	// A single pointer slot.
-	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct vb { }
+	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct KeyTuple { }
 	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct Pointer { }
 	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct PointerTuple { }
 	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct RawHeader { }
-	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct vf { }
-	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct wt { }
-	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct zd { }
+	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct SettingTypeTuple { }
+	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct BlockGuard { }
+	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct UlongVectorGuard { }
 	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct BlockHandle { }
 
 	// Two-word objects: tree heads {head, size}, iterator pairs, temporary node holders, bit iterators and [begin, end) ranges.
@@ -77,7 +77,7 @@ namespace std
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct BitReference { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct BitVectorIterator { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct BitVectorRef { }
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ys { }
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct UlongRange { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ColorMapRange { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct qg { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct TreeHeadMedium { }
@@ -153,7 +153,7 @@ namespace std
 
 	// Vectors {first, last, end} and backout ranges {first, current, allocator}.
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct MemoryBlock { }
-	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct wl { }
+	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct FloatVectorPair { }
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct VectorBuffer { }
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct VectorHeader { }
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct VectorCursor { }
@@ -175,7 +175,7 @@ namespace std
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct BitVectorBase { }
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct BlockListBase { }
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct wv { }
-	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct akj { }
+	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct PointerTriple { }
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct HeaderTriple { }
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct BlockRangeIterator { }
 	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct SdsRangeIterator { }
