@@ -446,7 +446,7 @@ internal partial class Module1
     internal unsafe static ulong* CopyRange(ulong* _First, ulong* _Last, ulong* _Dest)
     {
         // Byte counts come from the pointer difference, so an empty range copies 0 bytes.
-        uint _Num_of_bytes = (uint)(int)((nint)_Last - (nint)_First);
+        uint _Num_of_bytes = (uint)((nint)_Last - (nint)_First);
         // memmove, not memcpy, so overlapping source and destination ranges are allowed.
         memmove((void*)_Dest, (void*)_First, _Num_of_bytes);
         // Advances by raw bytes. This matches the element-based variants only because the range is

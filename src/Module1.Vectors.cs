@@ -10,7 +10,7 @@ internal partial class Module1
         // Without it the caller keeps ownership of the memory.
         if ((flags & 1U) != 0)
         {
-            Module1.delete(block, 12);
+            delete(block, 12);
         }
         // The address is still returned after delete. It may be compared but must not be
         // dereferenced.
@@ -71,7 +71,7 @@ internal partial class Module1
 
     internal static unsafe void CopyFloatRangeTo(MemoryBlock* block, float* _First, float* _Last, float* _Dest)
     {
-        Module1.memmove(_Dest, _First, (uint)(int)((byte*)_Last - (byte*)_First));
+        memmove(_Dest, _First, (uint)((byte*)_Last - (byte*)_First));
     }
 
     internal static unsafe uint CalcBlockGrowth(BlockListBase* list, uint _Newsize)
@@ -140,7 +140,7 @@ internal partial class Module1
 
     internal static unsafe void CopyFloatRangeTagged(MemoryBlock* block, float* _First, float* _Last, float* _Dest, AllocatorTag tag)
     {
-        Module1.memmove(_Dest, _First, (uint)(int)((byte*)_Last - (byte*)_First));
+        memmove(_Dest, _First, (uint)((byte*)_Last - (byte*)_First));
     }
 
     internal static unsafe BlockAllocatorRef* AsBlockAllocatorRef(BlockListBase* list)
@@ -181,36 +181,36 @@ internal partial class Module1
 
     internal static unsafe earthPoint_t* CopyEarthPoints(earthPoint_t* _First, earthPoint_t* _Last, earthPoint_t* _Dest)
     {
-        uint cb = (uint)(int)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, cb);
+        uint cb = (uint)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, cb);
         return (earthPoint_t*)((byte*)_Dest + (int)cb);
     }
 
     internal static unsafe spinfo.hdfParam_t** CopyHdfParamPointers(spinfo.hdfParam_t** _First, spinfo.hdfParam_t** _Last, spinfo.hdfParam_t** _Dest)
     {
-        uint cb = (uint)(int)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, cb);
+        uint cb = (uint)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, cb);
         return (spinfo.hdfParam_t**)((byte*)_Dest + (int)cb);
     }
 
     internal static unsafe spinfo.GeoParam_t* CopyGeoParams(spinfo.GeoParam_t* _First, spinfo.GeoParam_t* _Last, spinfo.GeoParam_t* _Dest)
     {
-        uint cb = (uint)(int)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, cb);
+        uint cb = (uint)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, cb);
         return (spinfo.GeoParam_t*)((byte*)_Dest + (int)cb);
     }
 
     internal static unsafe double* CopyDoubles(double* _First, double* _Last, double* _Dest)
     {
-        uint cb = (uint)(int)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, cb);
+        uint cb = (uint)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, cb);
         return (double*)((byte*)_Dest + (int)cb);
     }
 
     internal static unsafe uint* CopyUints(uint* _First, uint* _Last, uint* _Dest)
     {
-        uint cb = (uint)(int)((byte*)_Last - (byte*)_First);
-        Module1.memmove(_Dest, _First, cb);
+        uint cb = (uint)((byte*)_Last - (byte*)_First);
+        memmove(_Dest, _First, cb);
         return (uint*)((byte*)_Dest + (int)cb);
     }
 
@@ -225,7 +225,7 @@ internal partial class Module1
     {
         // checked turns a range over 2 GB into an OverflowException instead of a negative length.
         var bytes = checked((int)((long)_Last - (long)_First));
-        Module1.memmove(_Dest, _First, (uint)bytes);
+        memmove(_Dest, _First, (uint)bytes);
         // Rounds the byte count down to whole floats before advancing, so a ragged range still
         // returns a float-aligned end.
         return (float*)((byte*)_Dest + (bytes >> 2 << 2));
