@@ -167,12 +167,7 @@ internal unsafe partial class Module1
     internal static std.TreeNodeRq* AllocateNodesRq(std.NodeAllocatorRq* al, uint n)
     {
         uint size = 16u + (uint)sizeof(std.TreeValueRq);
-        if (n > 0xFFFFFFFFu / size)
-        {
-            ThrowBadArrayLength();
-        }
-        uint bytes = n * size;
-        return (std.TreeNodeRq*)(bytes >= 4096 ? AllocateAligned(bytes) : bytes != 0 ? @new(bytes) : null);
+        return (std.TreeNodeRq*)AllocateElements(n, size, 0xFFFFFFFFu / size);
     }
 
     internal static void FreeTreeNode(std.ChunkListNode* al, std.TreeNode* node)
